@@ -5,7 +5,7 @@ using Telerik.Reporting;
 using Telerik.Reporting.Drawing;
 using System.Linq;
 using System.Collections.Generic;
-using SelrazoTools.BaseDeDonnees;
+using LogidsTools.BaseDeDonnees;
 
 namespace CaldaRix
 {
@@ -511,7 +511,7 @@ namespace CaldaRix
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new SizeU(Unit.Cm(3.4), Unit.Cm(3.3));
             this.pictureBox1.Sizing = ImageSizeMode.ScaleProportional;
-            this.pictureBox1.Value = resources.GetObject("pictureBox1.Value");
+            this.pictureBox1.Value = new System.Drawing.Bitmap(1, 1);
             // 
             // textBox1
             // 
@@ -921,17 +921,17 @@ namespace CaldaRix
             styleRule2.Style.Color = Color.Black;
             styleRule2.Style.Font.Name = "Tahoma";
             styleRule2.Style.Font.Size = Unit.Point(10D);
-            styleRule2.Style.VerticalAlign = CaldaRix.Middle;
+            styleRule2.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             styleRule3.Selectors.AddRange(new ISelector[] {
             new StyleSelector("Data")});
             styleRule3.Style.Font.Name = "Tahoma";
             styleRule3.Style.Font.Size = Unit.Point(9D);
-            styleRule3.Style.VerticalAlign = CaldaRix.Middle;
+            styleRule3.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             styleRule4.Selectors.AddRange(new ISelector[] {
             new StyleSelector("PageInfo")});
             styleRule4.Style.Font.Name = "Tahoma";
             styleRule4.Style.Font.Size = Unit.Point(8D);
-            styleRule4.Style.VerticalAlign = CaldaRix.Middle;
+            styleRule4.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.StyleSheet.AddRange(new StyleRule[] {
             styleRule1,
             styleRule2,

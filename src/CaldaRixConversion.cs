@@ -115,7 +115,7 @@ namespace CaldaRix
         /// <summary>
         /// Never throws on bad text. TryParse leaves 0 on failure, so "abc" and "0" both give 0.
         /// </summary>
-        public static decimal TextCurrencyToDecimal(string Value)
+        public static decimal TextCurrencyToDecimal(this string Value)
         {
             decimal valeurRetour = 0;
             if (Value == null)
@@ -177,7 +177,7 @@ namespace CaldaRix
                 return valeurRetour;
             }
         }
-        public static string DecimalToText(decimal Value)
+        public static string DecimalToText(this decimal Value)
         {
             // The fr-BE format uses a comma decimal and no grouping with the default format.
             // Example: 1234.5m gives "1234,5".

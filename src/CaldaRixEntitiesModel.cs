@@ -98,12 +98,12 @@ namespace CaldaRix {
 
 				if (bErreurGenerique)
 				{
-					LogidsTools.GestionErreur.ErreurOpenAccess(ex);
+					GestionErreur.ErreurOpenAccess(ex);
 				}
 			}
             catch (Exception ex)
 			{
-				LogidsTools.GestionErreur.Erreur(ex);
+				GestionErreur.Erreur(ex);
             }
 
 			return bExecution;

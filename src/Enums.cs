@@ -36,6 +36,8 @@ namespace CaldaRix
         SocieteHoreca = 2
     }
 
+    public enum TarificationType { Particulier = 1, Horeca = 2 }
+
     public enum FenêtreModeDétail
     {
         Ajout = 0,

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using SelrazoTools.BaseDeDonnees;
+using LogidsTools.BaseDeDonnees;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.OpenAccess;
@@ -543,7 +543,7 @@ namespace CaldaRix
 			// 
 			// cmbLocalite
 			// 
-			cmbLocalite.AutoCompleteDisplayMember = "NomLocalite";
+			cmbLocalite.AutoCompleteDisplayMember = "Nom";
 			cmbLocalite.AutoCompleteValueMember = "IdLocalite";
 			cmbLocalite.DisplayMember = "Nom";
 			cmbLocalite.DropDownStyle = RadDropDownStyle.DropDownList;

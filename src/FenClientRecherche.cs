@@ -425,7 +425,7 @@ public class FenClientRecherche : FenModele
         gvClient_MasterTemplate.IsVisible = false;
         gvClient_MasterTemplate.Name = "colID";
         gvClient_NomEtPrenom.EnableExpressionEditor = false;
-        gvClient_NomEtPrenom.FieldName = "NomCOmplet";
+        gvClient_NomEtPrenom.FieldName = "NomComplet";
         gvClient_NomEtPrenom.HeaderText = "Nom";
         gvClient_NomEtPrenom.Name = "colNom";
         gvClient_NomEtPrenom.Width = 317;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using LogidsTools.Controles;
-using CaldaRix.Utilitaire;
 using System.Deployment.Application;
 using Telerik.WinControls.UI.Localization;
 using CaldaRix.Vente;
@@ -13,7 +12,7 @@ using LogidsTools.Erreur;
 using LogidsTools.BaseDeDonnees;
 using System.Timers;
 using CaldaRix.FluentModel;
-using static CaldaRix.Utilitaire.GestionErreur;
+using static CaldaRix.GestionErreur;
 using System.Security.Cryptography.X509Certificates;
 using CaldaRix.VinAchat;
 using CaldaRix.Vin;
@@ -215,17 +214,17 @@ namespace CaldaRix
         /// </summary>
         private void btnPO2022_Click(object sender, EventArgs e)
         {
-            PO2022Stand(PO2022.NomStand1, PO2022.Stand1);
-            PO2022Stand(PO2022.NomStand2, PO2022.Stand2);
-            PO2022Stand(PO2022.NomStand3, PO2022.Stand3);
-            PO2022Stand(PO2022.NomStand4, PO2022.Stand4);
-            PO2022Stand(PO2022.NomStand5, PO2022.Stand5);
-            PO2022Stand(PO2022.NomStand6, PO2022.Stand6);
-            PO2022Stand(PO2022.NomStand7, PO2022.Stand7);
-            PO2022Stand(PO2022.NomStand8, PO2022.Stand8);
-            PO2022Stand(PO2022.NomStand9, PO2022.Stand9);
-            PO2022Stand(PO2022.NomStand10, PO2022.Stand10);
-            PO2022Stand(PO2022.NomStand11, PO2022.Stand11);
+            PO2022Stand(PO2024.NomStand1, PO2024.Stand1);
+            PO2022Stand(PO2024.NomStand2, PO2024.Stand2);
+            PO2022Stand(PO2024.NomStand3, PO2024.Stand3);
+            PO2022Stand(PO2024.NomStand4, PO2024.Stand4);
+            PO2022Stand(PO2024.NomStand5, PO2024.Stand5);
+            PO2022Stand(PO2024.NomStand6, PO2024.Stand6);
+            PO2022Stand(PO2024.NomStand7, PO2024.Stand7);
+            PO2022Stand(PO2024.NomStand8, PO2024.Stand8);
+            PO2022Stand(PO2024.NomStand9, PO2024.Stand9);
+            PO2022Stand(PO2024.NomStand10, PO2024.Stand10);
+            PO2022Stand(PO2024.NomStand11, PO2024.Stand11);
         }
         /// <summary>
         /// Writes one stand's prices into txtTest, which the designer keeps hidden. Each call opens

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using Telerik.WinControls;
 using CaldaRix.Client;
 using CaldaRix.FluentModel;
-using CaldaRix.Tools;
 
 namespace CaldaRix
 {
@@ -559,7 +558,7 @@ namespace CaldaRix
             {
                 VenteLigne l = new VenteLigne();
                 l.TypeProduitID = 1;
-                Vin v = (Vin)cmbFiltreVinSelectionVin.SelectedItem.DataBoundItem;
+                FluentModel.Vin v = (FluentModel.Vin)cmbFiltreVinSelectionVin.SelectedItem.DataBoundItem;
                 l.ID = v.IdVin;
                 l.Nom = v.NomComplet;
                 l.Quantite = Qté;
@@ -705,14 +704,14 @@ namespace CaldaRix
         #region Validation
         private void txtVenteReduction_TextChanged(object sender, EventArgs e)
         {
-            double Reduc = Convert.ToDouble(Conversion.TextToDecimal(txtVenteReduction.Value.ToString()));
+            double Reduc = Convert.ToDouble(CaldaRixConversion.TextToDecimal(txtVenteReduction.Value.ToString()));
             // Only a discount above 0 and up to 100 is kept. Anything else, including an empty or
             // zero field, counts as no discount.
             if (Reduc > 0 && Reduc <= 100)
             {
                 errorProviderReduction.Clear();
                 _Reduction = Reduc;
-                _Vente.Reduction = Convert.ToDouble(Conversion.TextToDecimal(txtVenteReduction.Text));
+                _Vente.Reduction = Convert.ToDouble(CaldaRixConversion.TextToDecimal(txtVenteReduction.Text));
             }
             else
             {
@@ -765,7 +764,7 @@ namespace CaldaRix
             _Vente.Date = txtVenteDate.Value.Date;
             _Vente.StatutCommande = 30;  //Code de Etat = 'En Attente'
             _Vente.TypeTarification = 1; //Fixer le Type Client à 1 par défaut
-            _Vente.Reduction = Convert.ToDouble(Conversion.TextToDecimal(txtVenteReduction.Text));
+            _Vente.Reduction = Convert.ToDouble(CaldaRixConversion.TextToDecimal(txtVenteReduction.Text));
 
             _Vente.Creation = DateTime.Now;
             _Vente.LastUpdate = DateTime.Now;

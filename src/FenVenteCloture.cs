@@ -6,25 +6,25 @@ using System.Windows.Forms;
 using CaldaRix.FluentModel;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using SelrazoTools.Erreur;
+using LogidsTools.Erreur;
 using Telerik.OpenAccess;
 using Telerik.Reporting;
 using System.IO;
 using Telerik.Reporting.Processing;
-using SelrazoTools.BaseDeDonnees;
+using LogidsTools.BaseDeDonnees;
 using System.Drawing.Printing;
 
 namespace CaldaRix
 {
     public partial class FenVenteCloture : CaldaRix.FenModele
     {
-        private Vente _Vente;
+        private FluentModel.Vente _Vente;
         private CaldaRixEntitiesModel _Contexte;
 
         private double _TotalPaye , _TotalResteAPayer;
         private string _Email;
 
-        public FenVenteCloture(Vente VenteACloturer)
+        public FenVenteCloture(FluentModel.Vente VenteACloturer)
         {
             InitializeComponent();
             _Vente = VenteACloturer;

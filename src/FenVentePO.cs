@@ -1,5 +1,5 @@
-using SelrazoTools;
-using SelrazoTools.BaseDeDonnees;
+using LogidsTools;
+using LogidsTools.BaseDeDonnees;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,7 +16,7 @@ namespace CaldaRix
     {
         private CaldaRixEntitiesModel _Contexte;
 
-        private Vente _Vente;
+        private FluentModel.Vente _Vente;
 
         private List<VenteLigne> _Composition;
 
@@ -84,7 +84,7 @@ namespace CaldaRix
 
         private RadGridView gvStand13;
 
-        public FenVentePO(CaldaRixEntitiesModel Contexte, Vente Vente, List<VenteLigne> Composition)
+        public FenVentePO(CaldaRixEntitiesModel Contexte, FluentModel.Vente Vente, List<VenteLigne> Composition)
         {
             InitializeComponent();
             _Contexte = Contexte;
@@ -235,7 +235,7 @@ namespace CaldaRix
                 if (IdVin < 100000)
                 {
                     lLigne.TypeProduitID = 1;
-                    Vin lVin = OutilDB<CaldaRixEntitiesModel>.ExecQuerySingleOrDefault(OutilDB<CaldaRixEntitiesModel>.GetAll<Vin>(_Contexte).Where((Vin v) => v.IdVin.Equals(IdVin)));
+                    FluentModel.Vin lVin = OutilDB<CaldaRixEntitiesModel>.ExecQuerySingleOrDefault(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Vin>(_Contexte).Where((FluentModel.Vin v) => v.IdVin.Equals(IdVin)));
                     // An ID with no matching record is skipped, so the tab shows fewer rows than
                     // its list.
                     if (lVin != null)
@@ -249,11 +249,11 @@ namespace CaldaRix
                         // each quantity edit, so the grid total always includes it.
                         if (_Vente.Reduction.HasValue)
                         {
-                            lLigne.CalculLigne(bHorsDepot: true, double.Parse(_Vente.Reduction.Value.ToString()));
+                            lLigne.CalculLigne(AffichageSiQuantiteNulle: true, double.Parse(_Vente.Reduction.Value.ToString()));
                         }
                         else
                         {
-                            lLigne.CalculLigne(bHorsDepot: true, 0d);
+                            lLigne.CalculLigne(AffichageSiQuantiteNulle: true, 0d);
                         }
 
                         lVenteLignes.Add(lLigne);
@@ -273,11 +273,11 @@ namespace CaldaRix
                         lLigne.LastUpdate = DateTime.Now;
                         if (_Vente.Reduction.HasValue)
                         {
-                            lLigne.CalculLigne(bHorsDepot: true, double.Parse(_Vente.Reduction.Value.ToString()));
+                            lLigne.CalculLigne(AffichageSiQuantiteNulle: true, double.Parse(_Vente.Reduction.Value.ToString()));
                         }
                         else
                         {
-                            lLigne.CalculLigne(bHorsDepot: true, 0d);
+                            lLigne.CalculLigne(AffichageSiQuantiteNulle: true, 0d);
                         }
 
                         lVenteLignes.Add(lLigne);
@@ -353,11 +353,11 @@ namespace CaldaRix
                         VenteLigne lLigne = (VenteLigne)e.Row.DataBoundItem;
                         if (_Vente.Reduction.HasValue)
                         {
-                            lLigne.CalculLigne(bHorsDepot: true, double.Parse(_Vente.Reduction.Value.ToString()));
+                            lLigne.CalculLigne(AffichageSiQuantiteNulle: true, double.Parse(_Vente.Reduction.Value.ToString()));
                         }
                         else
                         {
-                            lLigne.CalculLigne(bHorsDepot: true, 0d);
+                            lLigne.CalculLigne(AffichageSiQuantiteNulle: true, 0d);
                         }
 
                         CalculTotal();

@@ -14,7 +14,6 @@ using CaldaRix.FluentModel;
 using CaldaRix.Reports;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
-using CaldaRix.RadTools;
 using Telerik.WinControls.UI;
 
 namespace CaldaRix
@@ -104,17 +103,17 @@ namespace CaldaRix
                     if (lVin != null)
                     {
                         lProduitALivrer.NomProduit = lVin.NomComplet;
-                        if (PO2023.Stand1.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2023.NomStand1;
-                        if (PO2023.Stand2.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2023.NomStand2;
-                        if (PO2023.Stand3.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2023.NomStand3;
-                        if (PO2023.Stand4.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2023.NomStand4;
-                        if (PO2023.Stand5.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2023.NomStand5;
-                        if (PO2023.Stand6.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2023.NomStand6;
-                        if (PO2023.Stand7.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2023.NomStand7;
-                        if (PO2023.Stand8.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2023.NomStand8;
-                        if (PO2023.Stand9.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2023.NomStand9;
-                        if (PO2023.Stand10.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2023.NomStand10;
-                        if (PO2023.Stand11.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2023.NomStand11;
+                        if (PO2024.Stand1.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand1;
+                        if (PO2024.Stand2.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand2;
+                        if (PO2024.Stand3.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand3;
+                        if (PO2024.Stand4.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand4;
+                        if (PO2024.Stand5.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand5;
+                        if (PO2024.Stand6.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand6;
+                        if (PO2024.Stand7.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand7;
+                        if (PO2024.Stand8.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand8;
+                        if (PO2024.Stand9.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand9;
+                        if (PO2024.Stand10.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand10;
+                        if (PO2024.Stand11.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand11;
                     }
                     else
                     {
@@ -150,17 +149,17 @@ namespace CaldaRix
                     {
                         lProduitALivrer.NomProduit = "??? IdProduit = " + lLigne.ProduitID.ToString();
                     }
-                    if (PO2023.Stand1.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2023.NomStand1;
-                    if (PO2023.Stand2.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2023.NomStand2;
-                    if (PO2023.Stand3.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2023.NomStand3;
-                    if (PO2023.Stand4.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2023.NomStand4;
-                    if (PO2023.Stand5.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2023.NomStand5;
-                    if (PO2023.Stand6.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2023.NomStand6;
-                    if (PO2023.Stand7.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2023.NomStand7;
-                    if (PO2023.Stand8.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2023.NomStand8;
-                    if (PO2023.Stand9.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2023.NomStand9;
-                    if (PO2023.Stand10.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2023.NomStand10;
-                    if (PO2023.Stand11.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2023.NomStand11;
+                    if (PO2024.Stand1.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand1;
+                    if (PO2024.Stand2.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand2;
+                    if (PO2024.Stand3.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand3;
+                    if (PO2024.Stand4.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand4;
+                    if (PO2024.Stand5.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand5;
+                    if (PO2024.Stand6.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand6;
+                    if (PO2024.Stand7.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand7;
+                    if (PO2024.Stand8.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand8;
+                    if (PO2024.Stand9.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand9;
+                    if (PO2024.Stand10.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand10;
+                    if (PO2024.Stand11.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand11;
                     lProduitALivrer.Quantite = lLigne.QteALivrer.Value;
                     lDictProduits.Add(lLigne.ProduitID, lProduitALivrer);
                 }
@@ -353,7 +352,7 @@ namespace CaldaRix
             this.btnExportExcel.DisplayName = "commandBarButton1";
             this.btnExportExcel.DrawImage = false;
             this.btnExportExcel.DrawText = true;
-            this.btnExportExcel.Image = ((System.Drawing.Image)(resources.GetObject("btnExportExcel.Image")));
+            this.btnExportExcel.Image = null;
             this.btnExportExcel.Name = "btnExportExcel";
             this.btnExportExcel.Text = "Export Excel";
             this.btnExportExcel.Click += new System.EventHandler(this.btnExportExcel_Click);
@@ -369,7 +368,7 @@ namespace CaldaRix
             this.btnRecapCommandes.DisplayName = "commandBarButton1";
             this.btnRecapCommandes.DrawImage = false;
             this.btnRecapCommandes.DrawText = true;
-            this.btnRecapCommandes.Image = ((System.Drawing.Image)(resources.GetObject("btnRecapCommandes.Image")));
+            this.btnRecapCommandes.Image = null;
             this.btnRecapCommandes.Name = "btnRecapCommandes";
             this.btnRecapCommandes.Text = "Récapitulatif";
             this.btnRecapCommandes.Click += new System.EventHandler(this.btnRecapCommandes_Click);

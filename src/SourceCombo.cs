@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using SelrazoTools.BaseDeDonnees;
+using LogidsTools.BaseDeDonnees;
 using Telerik.OpenAccess;
 using Telerik.WinControls.UI;
 using CaldaRix.FluentModel;
@@ -174,7 +174,7 @@ namespace CaldaRix
         /// Lists regions. A null PaysID, or one of zero or less, returns the regions of every
         /// country. A positive PaysID keeps only the regions of that country.
         /// </summary>
-        public static BindingSource Régions(bool ElementVide, int? PaysID)
+        public static BindingSource Régions(bool ElementVide, int? PaysID = null)
         {
             var lSource = new BindingSource();
 
@@ -256,7 +256,7 @@ namespace CaldaRix
             {
                 using (var lContext = ModelTools.GetEntitiesModel())
                 {
-                    var lVins = OutilDB<CaldaRixEntitiesModel>.GetAll<Vin>(lContext);
+                    var lVins = OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Vin>(lContext);
                     var lVinsValiditeDate = OutilDB<CaldaRixEntitiesModel>.GetAll<VinValidite>(lContext);
 
                     // This is an inner join, so a wine with no VinValidite row never appears in
@@ -271,7 +271,7 @@ namespace CaldaRix
 
                     if (ElementVide)
                     {
-                        var lDefault = new Vin { IdVin = ElementVideID, Nom = ElementVideLibelle };
+                        var lDefault = new FluentModel.Vin { IdVin = ElementVideID, Nom = ElementVideLibelle };
                         lListe.Insert(0, lDefault);
                     }
 
@@ -299,7 +299,7 @@ namespace CaldaRix
             {
                 using (var lContext = ModelTools.GetEntitiesModel())
                 {
-                    var lVins = OutilDB<CaldaRixEntitiesModel>.GetAll<Vin>(lContext);
+                    var lVins = OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Vin>(lContext);
                     var lVinsValiditeDate = OutilDB<CaldaRixEntitiesModel>.GetAll<VinValidite>(lContext);
 
                     var lRequete = from v in lVins
@@ -344,7 +344,7 @@ namespace CaldaRix
 
                     if (ElementVide)
                     {
-                        var lDefault = new Vin { IdVin = ElementVideID, Nom = ElementVideLibelle };
+                        var lDefault = new FluentModel.Vin { IdVin = ElementVideID, Nom = ElementVideLibelle };
                         lListe.Insert(0, lDefault);
                     }
 
@@ -376,7 +376,7 @@ namespace CaldaRix
                     HashSet<int> lListeVinID = new HashSet<int>(); 
                     // The latest inventory is the one with the highest Exercice among inventories
                     // that have at least one line. Empty inventories are skipped.
-                    var lRequeteInventaireBase = OutilDB<CaldaRixEntitiesModel>.GetAll<Inventaire>(lContext).Where(x => x.LigneInventaires.Count > 0).OrderByDescending(x => x.Exercice);
+                    var lRequeteInventaireBase = OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Inventaire>(lContext).Where(x => x.LigneInventaires.Count > 0).OrderByDescending(x => x.Exercice);
                     var lInventaireBase = OutilDB<CaldaRixEntitiesModel>.ExecQueryFirstOrDefault(lRequeteInventaireBase);
                     DateTime lDateDebut;
 
@@ -399,7 +399,7 @@ namespace CaldaRix
                     }
 
                     //Ajoute à la liste les éléments des tables de mvt après la date de l'inventaire
-                    var lListeAchat = OutilDB<CaldaRixEntitiesModel>.GetAll<VinAchat>(lContext).Where(x => x.Date.Date >= lDateDebut.Date);
+                    var lListeAchat = OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.VinAchat>(lContext).Where(x => x.Date.Date >= lDateDebut.Date);
                     foreach (var l in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(lListeAchat))
                     {
                         lListeVinID.Add(l.IdVin);
@@ -421,7 +421,7 @@ namespace CaldaRix
 
                     // Wines changed since the start date are included through LastUpdate, even if
                     // they have no movement.
-                    var lListeVin = OutilDB<CaldaRixEntitiesModel>.GetAll<Vin>(lContext).Where(x => x.LastUpdate.Date >= lDateDebut.Date);
+                    var lListeVin = OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Vin>(lContext).Where(x => x.LastUpdate.Date >= lDateDebut.Date);
                     foreach (var l in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(lListeVin))
                     {
                         lListeVinID.Add(l.IdVin);
@@ -430,7 +430,7 @@ namespace CaldaRix
                     // The collected ids are sent to the query as a Contains list. If no source
                     // yields an id, the list is empty and only the blank entry, if requested,
                     // remains.
-                    var lRequete = OutilDB<CaldaRixEntitiesModel>.GetAll<Vin>(lContext).Where(x => lListeVinID.Contains(x.IdVin));
+                    var lRequete = OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Vin>(lContext).Where(x => lListeVinID.Contains(x.IdVin));
 
                     if (FiltrePaysID > 0)
                     {
@@ -463,7 +463,7 @@ namespace CaldaRix
                     {
                         // Rows that do not match are gathered first and removed afterwards, so
                         // lListe is not changed while the for loop walks through it.
-                        List<Vin> lListeFiltree = new List<Vin>();
+                        List<FluentModel.Vin> lListeFiltree = new List<FluentModel.Vin>();
                         for (int i = 0; i < lListe.Count; i++)
                         {
                             var l = lListe[i];
@@ -483,7 +483,7 @@ namespace CaldaRix
                     // The blank entry is added after the search, so the search never removes it.
                     if (ElementVide)
                     {
-                        var lDefault = new Vin { IdVin = ElementVideID, Nom = ElementVideLibelle };
+                        var lDefault = new FluentModel.Vin { IdVin = ElementVideID, Nom = ElementVideLibelle };
                         lListe.Insert(0, lDefault);
                     }
 
@@ -502,7 +502,7 @@ namespace CaldaRix
         /// Lists products other than wines, sorted by IntituleProduit. A blank search or an empty
         /// exclusion list adds no filter.
         /// </summary>
-        public static BindingSource AutresProduits(bool ElementVide, string FiltreRecherche, List<int> FiltreListeExclusion)
+        public static BindingSource AutresProduits(bool ElementVide, string FiltreRecherche = "", List<int> FiltreListeExclusion = null)
         {
             var lSource = new BindingSource();
 

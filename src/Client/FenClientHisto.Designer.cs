@@ -116,9 +116,9 @@ namespace CaldaRix.Client
             this.gvHisto.Name = "gvHisto";
             this.gvHisto.Padding = new System.Windows.Forms.Padding(0, 0, 0, 1);
             this.gvHisto.ReadOnly = true;
-            gridViewRelation1.ChildColumnNames = ((System.Collections.Specialized.StringCollection)(resources.GetObject("gridViewRelation1.ChildColumnNames")));
+            gridViewRelation1.ChildColumnNames = new System.Collections.Specialized.StringCollection { "VenteID" };
             gridViewRelation1.ChildTemplate = this.gvtDetail;
-            gridViewRelation1.ParentColumnNames = ((System.Collections.Specialized.StringCollection)(resources.GetObject("gridViewRelation1.ParentColumnNames")));
+            gridViewRelation1.ParentColumnNames = new System.Collections.Specialized.StringCollection { "ID" };
             gridViewRelation1.ParentTemplate = this.gvHisto.MasterTemplate;
             gridViewRelation1.RelationName = "Relation1";
             this.gvHisto.Relations.AddRange(new Telerik.WinControls.UI.GridViewRelation[] {

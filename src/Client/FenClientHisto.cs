@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-using SelrazoTools.BaseDeDonnees;
+using LogidsTools.BaseDeDonnees;
 
 using CaldaRix.FluentModel;
 
@@ -13,7 +13,7 @@ namespace CaldaRix.Client
 
 		class GrilleVente
         {
-            public GrilleVente(Vente vente)
+            public GrilleVente(FluentModel.Vente vente)
             {
                 this.ID = vente.IdVente;
                 this.Date = vente.Date;
@@ -115,8 +115,8 @@ namespace CaldaRix.Client
             var listeGrilleVente = new System.Collections.Generic.List<GrilleVente>();
             var listeGrilleLigneVente = new System.Collections.Generic.List<GrilleVenteDetail>();
 
-            IOrderedQueryable<Vente> queryVente
-                = OutilDB<CaldaRixEntitiesModel>.GetAll<Vente>(this._Contexte)
+            IOrderedQueryable<FluentModel.Vente> queryVente
+                = OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Vente>(this._Contexte)
                 .Where(x => x.ClientID.Equals(this._ClientID))
                 .OrderByDescending(x => x.Date);
 

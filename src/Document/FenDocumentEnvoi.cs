@@ -62,7 +62,7 @@ namespace CaldaRix.Document
             {
                 var listeData = new List<DTOFacture>();
                 // Newest date first. Invoices on the same date are ordered by number, descending.
-                var listeVenteDB = lModel.Factures.GetAll().OrderByDescending(x => x.DateFacture).ThenByDescending(x => x.NrFacture).ExecQueryList();
+                var listeVenteDB = lModel.GetAll<Facture>().OrderByDescending(x => x.DateFacture).ThenByDescending(x => x.NrFacture).ExecQueryList();
                 foreach (Facture lVenteDB in listeVenteDB)
                 {
                     var lDTOFacture = new DTOFacture();
@@ -101,7 +101,7 @@ namespace CaldaRix.Document
                     this.lblFactureNumero.Text = lDTOFacture.NrFacture;
                     using (var lModel = ModelTools.GetEntitiesModel())
                     {
-                        var lClientDB = lModel.ClientValtaRexs.GetAll().Where(cl => cl.IdClient.Equals(lDTOFacture.ClientID)).ExecQueryFirstOrDefault();
+                        var lClientDB = lModel.GetAll<ClientValtaRex>().Where(cl => cl.IdClient.Equals(lDTOFacture.ClientID)).ExecQueryFirstOrDefault();
                         if (lClientDB == null)
                         {
                             GestionErreur.Erreur(string.Format("Erreur lors du chargement des données du client (ID={0}).", lDTOFacture.ClientID));
@@ -139,7 +139,7 @@ namespace CaldaRix.Document
             // The grid row has no FileID, so the invoice is reloaded by ID to read it.
             using (var lModel = ModelTools.GetEntitiesModel())
             {
-                var lFactureDB = lModel.Factures.GetAll().Where(x => x.IDFacture == lDTOFacture.ID).ExecQueryFirstOrDefault();
+                var lFactureDB = lModel.GetAll<Facture>().Where(x => x.IDFacture == lDTOFacture.ID).ExecQueryFirstOrDefault();
                 if (lFactureDB== null)
                 {
                     GestionErreur.Erreur(string.Format("Erreur lors du chargement des données de la facture (ID={0}).", lDTOFacture.ID));

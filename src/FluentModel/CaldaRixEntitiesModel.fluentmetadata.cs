@@ -6,7 +6,6 @@ namespace CaldaRix.FluentModel
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
     using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using Src;
     
     public partial class CaldaRixEntitiesModelFluentMetadataSource : FluentMetadataSource
     {

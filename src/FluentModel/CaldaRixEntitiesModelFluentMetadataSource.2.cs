@@ -1,7 +1,8 @@
 namespace CaldaRix.FluentModel
 {
    using Telerik.OpenAccess.Metadata.Fluent;
-   using CaldaRix.DBModel;
+   using Telerik.OpenAccess;
+   using Telerik.OpenAccess.Metadata;
    
    public partial class CaldaRixEntitiesModelFluentMetadataSource : FluentMetadataSource
    {   

@@ -5,14 +5,13 @@ namespace CaldaRix.FluentModel {
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
 	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-	using CaldaRix.Model.DAL;
 	
 	/// <summary>
 	/// Builds the fluent OpenAccess mapping for purchase records and selling-price periods; each
 	/// entity's properties map by backing field name, so renaming a field requires updating the
 	/// HasFieldName string.
 	/// </summary>
-	public class CaldaRixEntitiesModelFluentMetadataSource : FluentMetadataSource {
+	public partial class CaldaRixEntitiesModelFluentMetadataSource : FluentMetadataSource {
 		
 		public MappingConfiguration<ProduitAchat> ProduitAchatGetMappingConfiguration() {
 			MappingConfiguration<ProduitAchat> mappingConfiguration = new MappingConfiguration<ProduitAchat>();

@@ -4,7 +4,7 @@ using System.ComponentModel;
 
 namespace CaldaRix.FluentModel
 {
-	public class Inventaire : global::SelrazoTools.BaseDeDonnees.EntitiesModelBaseClass, INotifyPropertyChanging, INotifyPropertyChanged
+	public class Inventaire : global::LogidsTools.BaseDeDonnees.EntitiesModelBaseClass, INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		private int _idInventaire;
 

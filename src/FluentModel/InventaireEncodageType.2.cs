@@ -4,7 +4,7 @@ namespace CaldaRix.FluentModel
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Reflection;
-    using SelrazoTools.BaseDeDonnees;
+    using LogidsTools.BaseDeDonnees;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.RT;
     using Telerik.OpenAccess.RT.OID;

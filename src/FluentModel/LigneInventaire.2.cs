@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using LogidsTools.Iterable;
 using LogidsTools.BaseDeDonnees;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;

@@ -6,7 +6,7 @@ namespace CaldaRix.FluentModel
     /// <summary>
     /// Represents an entity stored inside database.
     /// </summary>
-    public class LignePerte : SelrazoTools.BaseDeDonnees.EntitiesModelBaseClass, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
+    public class LignePerte : LogidsTools.BaseDeDonnees.EntitiesModelBaseClass, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
     {
         private int _idLignePerte;
         public virtual int IdLignePerte

@@ -10,7 +10,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace CaldaRix.FluentModel
 {
-	public class Localite : SelrazoTools.BaseDeDonnees.EntitiesModelBaseClass, INotifyPropertyChanging, INotifyPropertyChanged, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public class Localite : LogidsTools.BaseDeDonnees.EntitiesModelBaseClass, INotifyPropertyChanging, INotifyPropertyChanged, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		private int _idLocalite;
 		private string _nom;

@@ -5,7 +5,7 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using SelrazoTools.BaseDeDonnees;
+using LogidsTools.BaseDeDonnees;
 
 namespace CaldaRix.FluentModel
 {

@@ -7,7 +7,7 @@ namespace CaldaRix.FluentModel
     /// informations sur les achats d'un produit
     /// </summary>
     /// <savepoint type="custom" uid="10025" />
-    public class ProduitAchat : SelrazoTools.BaseDeDonnees.EntitiesModelBaseClass, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
+    public class ProduitAchat : LogidsTools.BaseDeDonnees.EntitiesModelBaseClass, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
     {
         #region Attributes
 

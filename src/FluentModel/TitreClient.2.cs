@@ -7,7 +7,7 @@ namespace CaldaRix.FluentModel
 	/// Courtesy title with long and short forms; bound screens are told before and after every
 	/// property change.
 	/// </summary>
-	public class TitreClient : SelrazoTools.BaseDeDonnees.EntitiesModelBaseClass, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
+	public class TitreClient : LogidsTools.BaseDeDonnees.EntitiesModelBaseClass, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
 	{
 		private int _idTitreClient;
 		private string _titreClientLong;

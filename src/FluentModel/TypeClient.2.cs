@@ -1,4 +1,4 @@
-using SelrazoTools.BaseDeDonnees;
+using LogidsTools.BaseDeDonnees;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -15,6 +15,7 @@ namespace CaldaRix.FluentModel
         {
             OnCreated();
         }
+        partial void OnCreated();
         
         public event System.ComponentModel.PropertyChangingEventHandler PropertyChanging;
    

@@ -1,5 +1,4 @@
-using SelrazoTools;
-using SelrazoTools.BaseDeDonnees;
+using LogidsTools.BaseDeDonnees;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -418,15 +417,15 @@ namespace CaldaRix.FluentModel
                 {
                     // The stored byte is cast straight to the enum. Null, or any value other than
                     // the three listed, gives an empty label.
-                    switch ((SelrazoTools.StatutFinancier)StatutFinancier.Value)
+                    switch ((ValtaRexStatutPaiement)StatutFinancier.Value)
                     {
-                        case SelrazoTools.StatutFinancier.NonPayé:
+                        case ValtaRexStatutPaiement.NonPayé:
                             leRetour = "Non Payé";
                             break;
-                        case SelrazoTools.StatutFinancier.PayéPartiellement:
+                        case ValtaRexStatutPaiement.PartiellementPayé:
                             leRetour = "Partiellement Payé";
                             break;
-                        case SelrazoTools.StatutFinancier.Payé:
+                        case ValtaRexStatutPaiement.Payé:
                             leRetour = "Payé";
                             break;
                     }

@@ -8,7 +8,7 @@ namespace CaldaRix.FluentModel
     /// Purchase record whose setters raise PropertyChanging before the field is written and
     /// PropertyChanged after, and only when the new value differs from the stored one.
     /// </summary>
-    public class VinAchat : SelrazoTools.BaseDeDonnees.EntitiesModelBaseClass, INotifyPropertyChanging, INotifyPropertyChanged
+    public class VinAchat : LogidsTools.BaseDeDonnees.EntitiesModelBaseClass, INotifyPropertyChanging, INotifyPropertyChanged
     {
         private int _idAchat;
         private int _idVin;

@@ -3,7 +3,7 @@ namespace CaldaRix.FluentModel
     using System;
     using System.ComponentModel;
     using System.Xml.Serialization;
-    using SelrazoTools.BaseDeDonnees;
+    using LogidsTools.BaseDeDonnees;
     using Telerik.OpenAccess.RT;
     using static Telerik.OpenAccess.RT.PersistentClassesRegistry;
     using Telerik.OpenAccess;

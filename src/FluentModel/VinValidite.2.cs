@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using SelrazoTools.BaseDeDonnees;
+using LogidsTools.BaseDeDonnees;
 
 namespace CaldaRix.FluentModel {
     /// <summary>

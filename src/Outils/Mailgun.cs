@@ -146,7 +146,7 @@ namespace CaldaRix.Outils
         {
             foreach (string value in Chaines.SplitAndTrimCsvToList(addressesToSplit))
             {
-                addTo(value);
+                addTo(value, "", "");
             }
         }
 

@@ -42,7 +42,7 @@ namespace CaldaRix.Test
                 Clients = new List<ClientValtaRex>();
                 CompoPaiements = new List<CompoPaiement>();
                 Factures = new List<Facture>();
-                Inventaires = new List<Inventaire>();
+                Inventaires = new List<FluentModel.Inventaire>();
             }
 
             [XmlArray("Clients")]
@@ -59,7 +59,7 @@ namespace CaldaRix.Test
 
             [XmlArray("Inventaires")]
             [XmlArrayItem("Inventaire")]
-            public List<Inventaire> Inventaires { get; set; }
+            public List<FluentModel.Inventaire> Inventaires { get; set; }
 
             [XmlArray("InventaireEncodages")]
             [XmlArrayItem("InventaireEncodage")]
@@ -131,15 +131,15 @@ namespace CaldaRix.Test
 
             [XmlArray("Ventes")]
             [XmlArrayItem("Vente")]
-            public List<Vente> Ventes { get; set; }
+            public List<FluentModel.Vente> Ventes { get; set; }
 
             [XmlArray("Vins")]
             [XmlArrayItem("Vin")]
-            public List<Vin> Vins { get; set; }
+            public List<FluentModel.Vin> Vins { get; set; }
 
             [XmlArray("VinAchats")]
             [XmlArrayItem("VinAchat")]
-            public List<VinAchat> VinAchats { get; set; }
+            public List<FluentModel.VinAchat> VinAchats { get; set; }
 
             [XmlArray("VinCepages")]
             [XmlArrayItem("VinCepage")]
@@ -204,7 +204,7 @@ namespace CaldaRix.Test
                 db.Clients = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<ClientValtaRex>(model));
                 db.CompoPaiements = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<CompoPaiement>(model));
                 db.Factures = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<Facture>(model));
-                db.Inventaires = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<Inventaire>(model));
+                db.Inventaires = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Inventaire>(model));
                 db.InventaireEncodages = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<InventaireEncodage>(model));
                 db.InventaireEncodageTypes = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<InventaireEncodageType>(model));
                 db.LigneInventaires = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<LigneInventaire>(model));
@@ -222,9 +222,9 @@ namespace CaldaRix.Test
                 db.TitreClients = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<TitreClient>(model));
                 db.TypeClients = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<TypeClient>(model));
                 db.TypeProduits = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<TypeProduit>(model));
-                db.Ventes = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<Vente>(model));
-                db.Vins = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<Vin>(model));
-                db.VinAchats = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<VinAchat>(model));
+                db.Ventes = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Vente>(model));
+                db.Vins = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Vin>(model));
+                db.VinAchats = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.VinAchat>(model));
                 db.VinCepages = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<VinCepage>(model));
                 db.VinContenances = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<VinContenance>(model));
                 db.VinCouleurs = OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<VinCouleur>(model));

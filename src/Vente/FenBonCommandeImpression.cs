@@ -25,7 +25,7 @@ namespace CaldaRix.Vente
         private void btnImprimer_Click(object sender, EventArgs e)
         {
             // Errors are collected here, and the window closes only if none were added.
-            var messageErreur = new SelrazoTools.Erreur.ApplicationMessages();
+            var messageErreur = new LogidsTools.Erreur.ApplicationMessages();
 
             // -------------------------- La feuille de commande
             var rapport = new BonDeCommande(_Contexte, _VenteID, chkImpressionQteEnCommande.Checked);
@@ -76,7 +76,7 @@ namespace CaldaRix.Vente
             {
                 // The window stays open so the user can set up the printer and press Imprimer
                 // again.
-                SelrazoTools.Erreur.ApplicationMessageBox.Show(messageErreur);
+                LogidsTools.Erreur.ApplicationMessageBox.Show(messageErreur);
             }
             else
             {

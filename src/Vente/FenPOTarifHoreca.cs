@@ -35,17 +35,17 @@ namespace CaldaRix.Vente
             using (var contexte = ModelTools.GetEntitiesModel())
             {
                 // The grid rows follow the order of these calls and of each stand's id list.
-                AjoutStand(contexte, PO2023.Stand1, PO2023.NomStand1);
-                AjoutStand(contexte, PO2023.Stand2, PO2023.NomStand2);
-                AjoutStand(contexte, PO2023.Stand3, PO2023.NomStand3);
-                AjoutStand(contexte, PO2023.Stand4, PO2023.NomStand4);
-                AjoutStand(contexte, PO2023.Stand5, PO2023.NomStand5);
-                AjoutStand(contexte, PO2023.Stand6, PO2023.NomStand6);
-                AjoutStand(contexte, PO2023.Stand7, PO2023.NomStand7);
-                AjoutStand(contexte, PO2023.Stand8, PO2023.NomStand8);
-                AjoutStand(contexte, PO2023.Stand9, PO2023.NomStand9);
-                AjoutStand(contexte, PO2023.Stand10, PO2023.NomStand10);
-                AjoutStand(contexte, PO2023.Stand11, PO2023.NomStand11);
+                AjoutStand(contexte, PO2024.Stand1, PO2024.NomStand1);
+                AjoutStand(contexte, PO2024.Stand2, PO2024.NomStand2);
+                AjoutStand(contexte, PO2024.Stand3, PO2024.NomStand3);
+                AjoutStand(contexte, PO2024.Stand4, PO2024.NomStand4);
+                AjoutStand(contexte, PO2024.Stand5, PO2024.NomStand5);
+                AjoutStand(contexte, PO2024.Stand6, PO2024.NomStand6);
+                AjoutStand(contexte, PO2024.Stand7, PO2024.NomStand7);
+                AjoutStand(contexte, PO2024.Stand8, PO2024.NomStand8);
+                AjoutStand(contexte, PO2024.Stand9, PO2024.NomStand9);
+                AjoutStand(contexte, PO2024.Stand10, PO2024.NomStand10);
+                AjoutStand(contexte, PO2024.Stand11, PO2024.NomStand11);
             }
             gv.DataSource = null;
             gv.DataSource = _Liste;

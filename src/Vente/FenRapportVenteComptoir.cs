@@ -58,7 +58,7 @@ namespace CaldaRix.Vente
                 {
                     if (lLigne.IdTypeProduit == 1) // vin
                     {
-                        Vin lVin = OutilDB<CaldaRixEntitiesModel>.GetAll<Vin>(db).Where(x => x.IdVin.Equals(lLigne.ProduitID)).SingleOrDefault<Vin>();
+                        FluentModel.Vin lVin = OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Vin>(db).Where(x => x.IdVin.Equals(lLigne.ProduitID)).SingleOrDefault<FluentModel.Vin>();
                         if (lVin == null)
                         {
                             lMessages.AddError(string.Format("Vente {0}, ligne {1}: le vin {2} est introuvable.", lLigne.IdVente, lLigne.IdLigneVente

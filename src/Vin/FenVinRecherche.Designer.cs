@@ -56,7 +56,7 @@ namespace CaldaRix.Vin
         private void InitializeComponent()
         {
             this.grpRecherche = new Telerik.WinControls.UI.RadGroupBox();
-            this.ucSelectionVin1 = new CaldaRix.Vin.ucSelectionVin();
+            this.ucSelectionVin1 = new CaldaRix.ucSelectionVin();
             this.grpVin = new Telerik.WinControls.UI.RadGroupBox();
             this.btnVinDupliquer = new Telerik.WinControls.UI.RadButton();
             this.radGroupBox1 = new Telerik.WinControls.UI.RadGroupBox();

@@ -81,7 +81,7 @@ namespace CaldaRix.VinAchat
 
                 using (var entities = ModelTools.GetEntitiesModel())
                 {
-                    var vin = OutilDB<CaldaRixEntitiesModel>.ExecQueryFirstOrDefault(OutilDB<CaldaRixEntitiesModel>.GetAll<Vin>(entities).Where(x => x.IdVin.Equals(ucSelectionVin1.Selection.Value)));
+                    var vin = OutilDB<CaldaRixEntitiesModel>.ExecQueryFirstOrDefault(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Vin>(entities).Where(x => x.IdVin.Equals(ucSelectionVin1.Selection.Value)));
                     if (vin == null)
                     {
                         GestionErreur.Erreur("Erreur lors du chargement des données du vin.");

@@ -24,7 +24,7 @@ namespace CaldaRix.VinAchat
             this.gvAchats = new Telerik.WinControls.UI.RadGridView();
             this.btnVinAchatAjouter = new Telerik.WinControls.UI.RadButton();
             this.btnFermer = new Telerik.WinControls.UI.RadButton();
-            this.dateMin = new SelrazoTools.ucDateSelection();
+            this.dateMin = new LogidsTools.ucDateSelection();
             this.radLabel1 = new Telerik.WinControls.UI.RadLabel();
             this.btnRechercher = new Telerik.WinControls.UI.RadButton();
             ((System.ComponentModel.ISupportInitialize)(this.gvAchats)).BeginInit();
@@ -179,7 +179,7 @@ namespace CaldaRix.VinAchat
         private Telerik.WinControls.UI.RadGridView gvAchats;
         private Telerik.WinControls.UI.RadButton btnVinAchatAjouter;
         private Telerik.WinControls.UI.RadButton btnFermer;
-        private SelrazoTools.ucDateSelection dateMin;
+        private LogidsTools.ucDateSelection dateMin;
         private Telerik.WinControls.UI.RadLabel radLabel1;
         private Telerik.WinControls.UI.RadButton btnRechercher;
     }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using SelrazoTools.BaseDeDonnees;
+using LogidsTools.BaseDeDonnees;
 using Telerik.WinControls;
 using CaldaRix.FluentModel;
 using CaldaRix.VinAchat;

@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CaldaRix.Tests
+{
+    /// <summary>
+    /// Runs test code on a UI thread as the program would, and answers the modal windows it opens:
+    /// each message box is closed with the chosen answer and its text kept; a window that a test
+    /// waits for is handed to the test's handler.
+    /// </summary>
+    public static class Ui
+    {
+        public static readonly List<string> Messages = new List<string>();
+        public static DialogResult MessageAnswer = DialogResult.OK;
+        private static readonly List<KeyValuePair<Type, Action<Form>>> handlers = new List<KeyValuePair<Type, Action<Form>>>();
+        private static bool answering;
+
+        /// <summary>The next window of type T that opens is given to the handler (once).</summary>
+        public static void When<T>(Action<T> handler) where T : Form
+        {
+            handlers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => handler((T)f)));
+        }
+
+        public static void Run(Action action)
+        {
+            Exception error = null;
+            Messages.Clear();
+            MessageAnswer = DialogResult.OK;
+            var thread = new Thread(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) => Answer();
+                timer.Start();
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+                finally
+                {
+                    timer.Dispose();
+                    handlers.Clear();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(TimeSpan.FromMinutes(3))) throw new TimeoutException("Une fenêtre modale est restée ouverte.");
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>Lets the message loop run until the condition holds (or 20 s pass).</summary>
+        public static void WaitFor(Func<bool> condition)
+        {
+            var end = DateTime.Now.AddSeconds(20);
+            while (!condition() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
+            Assert.True(condition(), "La condition attendue n'est pas arrivée.");
+        }
+
+        private static void Answer()
+        {
+            if (answering) return;
+            answering = true;
+            try
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible || f.IsDisposed) continue;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                        f.DialogResult = MessageAnswer;
+                        f.Close();
+                        continue;
+                    }
+                    int i = handlers.FindIndex(h => h.Key.IsInstanceOfType(f));
+                    if (i < 0) continue;
+                    var handler = handlers[i].Value;
+                    handlers.RemoveAt(i);
+                    answering = false;
+                    handler(f);
+                    return;
+                }
+            }
+            finally { answering = false; }
+        }
+
+        /// <summary>A private field of a window (a control, usually), as the designer named it.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Calls a window's own event handler, as a click on its control does.</summary>
+        public static void Call(object owner, string method, params object[] args)
+        {
+            var m = owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            if (args.Length == 0 && m.GetParameters().Length == 2) args = new object[] { owner, EventArgs.Empty };
+            try { m.Invoke(owner, args); }
+            catch (TargetInvocationException ex) { ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); }
+        }
+    }
+}
