@@ -9,11 +9,14 @@ dotnet build tests/CaldaRix.Tests/CaldaRix.Tests.csproj -c Debug -nologo -v q
 bash scripts/start-db.sh
 RUNNER="$(ls -d ${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)"
 mkdir -p tests/results
+rm -f tests/results/results.xml
 set +e
-xvfb-run -a mono "$RUNNER" tests/CaldaRix.Tests/bin/Debug/net48/CaldaRix.Tests.dll -noshadow -xml tests/results/results.xml "$@"
+xvfb-run -a mono "$RUNNER" tests/CaldaRix.Tests/bin/Debug/net48/CaldaRix.Tests.dll -noshadow -noappdomain -xml tests/results/results.xml "$@"
 set -e
 python3 - <<'PY'
-import sys, xml.etree.ElementTree as ET
+import os, sys, xml.etree.ElementTree as ET
+if not os.path.exists("tests/results/results.xml"):
+    print("0 passed, 1 failed"); sys.exit(1)
 r = ET.parse("tests/results/results.xml").getroot()
 p = sum(int(a.get("passed", 0)) for a in r.iter("assembly"))
 f = sum(int(a.get("failed", 0)) + int(a.get("errors", 0)) for a in r.iter("assembly"))

@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using MySqlConnector;
 using CaldaRix.FluentModel;
 using Xunit;
 
@@ -74,5 +76,29 @@ namespace CaldaRix.Tests
 
         public static TauxTva Taux(double valeur) =>
             Save(new TauxTva { Texte_taux_tva = (valeur * 100) + "%", Valeur_taux_tva = valeur, DateCreation = DateTime.Now });
+    
+        /// <summary>
+        /// The wines and products that the PO2024 stands name, under their fixed ids (ids from
+        /// 100000 are products), made once.
+        /// </summary>
+        public static void StandsPO2024()
+        {
+            var ids = new[] { PO2024.Stand1, PO2024.Stand2, PO2024.Stand3, PO2024.Stand4, PO2024.Stand5, PO2024.Stand6, PO2024.Stand7,
+                PO2024.Stand8, PO2024.Stand9, PO2024.Stand10, PO2024.Stand11, PO2024.Stand12 }.SelectMany(l => l);
+            using (var cnx = new MySqlConnection("server=127.0.0.1;uid=app;pwd=CHANGE_ME_PASSWORD;database=store-db"))
+            {
+                cnx.Open();
+                foreach (int id in ids)
+                {
+                    var cmd = cnx.CreateCommand();
+                    cmd.CommandText = id < 100000
+                        ? "INSERT IGNORE INTO vin (IdVin, Nom, IdOrigine, Appellation, IdContenance, Creation, LastUpdate) VALUES (@id, @nom, 1, '', 1, NOW(), NOW())"
+                        : "INSERT IGNORE INTO produit (IdProduit, IntituleProduit, Creation, LastUpdate) VALUES (@id, @nom, NOW(), NOW())";
+                    cmd.Parameters.AddWithValue("@id", id < 100000 ? id : id - 100000);
+                    cmd.Parameters.AddWithValue("@nom", "PO " + id);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
     }
 }

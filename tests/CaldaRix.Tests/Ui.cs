@@ -24,16 +24,17 @@ namespace CaldaRix.Tests
         private static bool answering;
 
         /// <summary>The next window of type T that opens is given to the handler (once).</summary>
-        public static void When<T>(Action<T> handler) where T : Form
-        {
-            handlers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => handler((T)f)));
-        }
+        public static void When<T>(Action<T> handler) where T : Form => When(typeof(T), f => handler((T)f));
+
+        public static void When(Type type, Action<Form> handler) => handlers.Add(new KeyValuePair<Type, Action<Form>>(type, handler));
 
         public static void Run(Action action)
         {
             Exception error = null;
             Messages.Clear();
             MessageAnswer = DialogResult.OK;
+            ThreadExceptionEventHandler unhandled = (s, e) => { if (error == null) error = e.Exception; };
+            Application.ThreadException += unhandled;
             var thread = new Thread(() =>
             {
                 var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -49,8 +50,11 @@ namespace CaldaRix.Tests
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            if (!thread.Join(TimeSpan.FromMinutes(3))) throw new TimeoutException("Une fenêtre modale est restée ouverte.");
+            bool fini = thread.Join(TimeSpan.FromMinutes(3));
+            Application.ThreadException -= unhandled;
+            if (!fini) throw new TimeoutException("Une fenêtre est restée ouverte: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " " + f.Visible)) + " / " + string.Join(" | ", Messages));
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
@@ -82,9 +86,9 @@ namespace CaldaRix.Tests
                     if (i < 0) continue;
                     var handler = handlers[i].Value;
                     handlers.RemoveAt(i);
-                    answering = false;
-                    handler(f);
-                    return;
+                    // Run from the message loop, not inside the timer's tick: a window that the
+                    // handler opens modally needs the timer to tick again.
+                    f.BeginInvoke(handler, f);
                 }
             }
             finally { answering = false; }
