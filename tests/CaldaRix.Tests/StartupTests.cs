@@ -39,6 +39,7 @@ namespace CaldaRix.Tests
                 ("btnExportXML_Click", typeof(FenExportXML)),
             };
             Donnees.StandsPO2024();
+            Donnees.Save(new FluentModel.Inventaire { Exercice = 2023, DateCreation = DateTime.Now, LastUpdate = DateTime.Now });
             Ui.Run(() =>
             {
                 Ui.When<FenPrincipale>(principale =>

@@ -33,7 +33,7 @@ namespace CaldaRix.Tests
             Exception error = null;
             Messages.Clear();
             MessageAnswer = DialogResult.OK;
-            ThreadExceptionEventHandler unhandled = (s, e) => { if (error == null) error = e.Exception; };
+            ThreadExceptionEventHandler unhandled = (s, e) => { if (error == null) error = e.Exception; Application.ExitThread(); };
             Application.ThreadException += unhandled;
             var thread = new Thread(() =>
             {
