@@ -38,7 +38,7 @@ namespace CaldaRix.Outils
         {
             _RestClient = new RestClient
             {
-                BaseUrl = new Uri("https://api.mailgun.net/v3"),
+                BaseUrl = new Uri(Properties.Settings.Default.MailgunUrl),
                 Authenticator = new HttpBasicAuthenticator("api", "YOUR_MAILGUN_API_KEY")
             };
             // This one request is created once and reused by every add method, so everything added

@@ -3,8 +3,8 @@ using System.Configuration;
 namespace CaldaRix.Properties
 {
     /// <summary>
-    /// The user's settings: window layouts, the database server typed in the parameters and the
-    /// documents folder. Saved per user by Save().
+    /// The user's settings: window layouts, the database server typed in the parameters, the
+    /// documents folder and the Mailgun service's address. Saved per user by Save().
     /// </summary>
     public sealed class Settings : ApplicationSettingsBase
     {
@@ -31,5 +31,9 @@ namespace CaldaRix.Properties
         [UserScopedSetting]
         [DefaultSettingValue("")]
         public string RepertoireDocument { get => (string)this["RepertoireDocument"]; set => this["RepertoireDocument"] = value; }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("https://api.mailgun.net/v3")]
+        public string MailgunUrl { get => (string)this["MailgunUrl"]; set => this["MailgunUrl"] = value; }
     }
 }
