@@ -225,6 +225,7 @@ namespace CaldaRix
             PO2022Stand(PO2024.NomStand9, PO2024.Stand9);
             PO2022Stand(PO2024.NomStand10, PO2024.Stand10);
             PO2022Stand(PO2024.NomStand11, PO2024.Stand11);
+            PO2022Stand(PO2024.NomStand12, PO2024.Stand12);
         }
         /// <summary>
         /// Writes one stand's prices into txtTest, which the designer keeps hidden. Each call opens

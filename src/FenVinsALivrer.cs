@@ -114,6 +114,7 @@ namespace CaldaRix
                         if (PO2024.Stand9.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand9;
                         if (PO2024.Stand10.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand10;
                         if (PO2024.Stand11.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand11;
+                        if (PO2024.Stand12.Contains(lVin.IdVin)) lProduitALivrer.Stand = PO2024.NomStand12;
                     }
                     else
                     {
@@ -160,6 +161,7 @@ namespace CaldaRix
                     if (PO2024.Stand9.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand9;
                     if (PO2024.Stand10.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand10;
                     if (PO2024.Stand11.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand11;
+                    if (PO2024.Stand12.Contains(lProduitALivrer.ID + 100000)) lProduitALivrer.Stand = PO2024.NomStand12;
                     lProduitALivrer.Quantite = lLigne.QteALivrer.Value;
                     lDictProduits.Add(lLigne.ProduitID, lProduitALivrer);
                 }

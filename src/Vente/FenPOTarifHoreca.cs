@@ -46,6 +46,7 @@ namespace CaldaRix.Vente
                 AjoutStand(contexte, PO2024.Stand9, PO2024.NomStand9);
                 AjoutStand(contexte, PO2024.Stand10, PO2024.NomStand10);
                 AjoutStand(contexte, PO2024.Stand11, PO2024.NomStand11);
+                AjoutStand(contexte, PO2024.Stand12, PO2024.NomStand12);
             }
             gv.DataSource = null;
             gv.DataSource = _Liste;

@@ -100,5 +100,55 @@ namespace CaldaRix.Tests
                 }
             }
         }
+
+        /// <summary>A sale of that day with its lines (type 1 wine, 2 product): quantity billed and still to deliver.</summary>
+        public static FluentModel.Vente VenteDuJour(DateTime jour, params (int type, int id, int quantite, int aLivrer)[] lignes)
+        {
+            var vente = new FluentModel.Vente { Date = jour, TypeClient = (int)ValtaRexTypeClient.Particulier, Creation = DateTime.Now, LastUpdate = DateTime.Now };
+            foreach (var (type, id, quantite, aLivrer) in lignes)
+                vente.LigneVentes.Add(new LigneVente { Vente = vente, IdTypeProduit = type, ProduitID = id, QuantiteFacturee = quantite, QteALivrer = aLivrer, Creation = DateTime.Now, LastUpdate = DateTime.Now });
+            return Save(vente);
+        }
+
+        /// <summary>Runs one SQL statement whose values are @p0, @p1...</summary>
+        public static void Sql(string sql, params object[] valeurs)
+        {
+            using (var cnx = new MySqlConnection("server=127.0.0.1;uid=app;pwd=CHANGE_ME_PASSWORD;database=store-db"))
+            {
+                cnx.Open();
+                var cmd = cnx.CreateCommand();
+                cmd.CommandText = sql;
+                for (int i = 0; i < valeurs.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valeurs[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>The wine is on sale today (a VinValidite around today), so the wine lists show it.</summary>
+        public static VinValidite EnVente(int idVin) =>
+            Save(new VinValidite { IdVin = idVin, DateDebut = DateTime.Today.AddDays(-10), DateFin = DateTime.Today.AddDays(10), Creation = DateTime.Now, LastUpdate = DateTime.Now });
+
+        /// <summary>
+        /// The only price valid today of a PO2024 item (ids from 100000 are products): per bottle
+        /// (or excl. VAT for a product), per bottle in a box, horeca excl. VAT, with its VAT rate.
+        /// </summary>
+        public static void PrixPO(int idPO, double prix, double prixCaisse, decimal horeca, double tva)
+        {
+            int id = idPO % 100000;
+            string[] tables = idPO < 100000 ? new[] { "vin_prix_vente", "vin_taux_tva", "IdVin" } : new[] { "produit_prix_vente", "produit_taux_tva", "IdProduit" };
+            Sql("DELETE FROM " + tables[0] + " WHERE " + tables[2] + " = @p0", id);
+            Sql("DELETE FROM " + tables[1] + " WHERE " + tables[2] + " = @p0", id);
+            DateTime debut = DateTime.Today.AddDays(-10), fin = DateTime.Today.AddDays(10);
+            int taux = Taux(tva).IdTauxTVA;
+            if (idPO < 100000)
+            {
+                Save(new VinPrixVente { IdVin = id, PrixVenteParticulierTVAC = prix, PrixVenteParticulierTVACCaisse = prixCaisse, PrixVenteHorecaHTVA = horeca, PeriodeDebut = debut, PeriodeFin = fin, DateCreation = DateTime.Now, LastUpdate = DateTime.Now });
+                Save(new VinTauxTva { IdVin = id, IdTauxTVA = taux, DebutPeriode = debut, FinPeriode = fin, Creation = DateTime.Now, LastUpdate = DateTime.Now });
+            }
+            else
+            {
+                Save(new ProduitPrixVente { IdProduit = id, PrixVenteHTVA = prix, PeriodeDebut = debut, PeriodeFin = fin, DateCreation = DateTime.Now, LastUpdate = DateTime.Now });
+                Save(new ProduitTauxTva { IdProduit = id, IdTauxTVA = taux, DebutPeriode = debut, FinPeriode = fin, Creation = DateTime.Now, LastUpdate = DateTime.Now });
+            }
+        }
     }
 }
