@@ -8,7 +8,8 @@ namespace CaldaRix.Vin
 {
     /// <summary>
     /// Copies a wine under a new vintage, the way FenSaisieInventaire.btnCopieVin_Click does: the
-    /// wine's own fields only, no prices, VAT rates or validities. DialogResult.OK once saved.
+    /// wine's own fields and its validity periods (the wine lists show only wines on sale today),
+    /// no prices or VAT rates. DialogResult.OK once saved.
     /// </summary>
     public partial class FenVinDupliquer : FenModele
     {
@@ -74,6 +75,10 @@ namespace CaldaRix.Vin
                 nv.Millesime = millesime;
                 nv.Creation = DateTime.Now;
                 nv.LastUpdate = nv.Creation;
+                foreach (var val in v.VinValidites)
+                {
+                    nv.VinValidites.Add(new FluentModel.VinValidite { Vin = nv, DateDebut = val.DateDebut, DateFin = val.DateFin, Note = val.Note, Creation = nv.Creation, LastUpdate = nv.Creation });
+                }
                 db.Add(nv);
                 if (db.Sauvegarde())
                 {

@@ -34,12 +34,13 @@ namespace CaldaRix.Tests
             Assert.Equal(vin + 5, QuantiteVendue(1, PO2024.NomStand1, "PO 2570"));
             Assert.Equal(produit + 2, QuantiteVendue(3, PO2024.NomStand3, "PO 100292"));
         }
-            [Fact]
+
+        [Fact]
         public void PrixNormauxEtPOEcritsDansTxtTest()
         {
             Donnees.StandsPO2024();
-            Donnees.PrixPO(2571, 12, 10.8, 7m, 0.21);
-            Donnees.PrixPO(100291, 10, 0, 0m, 0.21);
+            Donnees.PrixPO(2576, 12, 10.8, 7m, 0.21);
+            Donnees.PrixPO(100290, 10, 0, 0m, 0.21);
             string texte = null;
             Ui.Run(() =>
             {
@@ -50,9 +51,9 @@ namespace CaldaRix.Tests
             });
             string nl = Environment.NewLine;
             Assert.Contains(PO2024.NomStand2 + nl + nl, texte);
-            Assert.Contains("VinID = 2571" + nl + "PO 2571", texte);
+            Assert.Contains("VinID = 2576" + nl + "PO 2576", texte);
             Assert.Contains("Prix barré:" + nl + 12.0.ToString("C") + nl + 10.8.ToString("C") + nl + "Prix PO: " + nl + 10.8.ToString("C") + nl + 9.72.ToString("C"), texte);
-            Assert.Contains("ProduitID = 291" + nl + "PO 100291" + nl + "Prix barré = " + 12.1.ToString("C") + nl + "Prix PO = " + 10.89.ToString("C"), texte);
+            Assert.Contains("ProduitID = 290" + nl + "PO 100290" + nl + "Prix barré = " + 12.1.ToString("C") + nl + "Prix PO = " + 10.89.ToString("C"), texte);
             Assert.Contains(PO2024.NomStand12, texte);
         }
 
@@ -60,8 +61,8 @@ namespace CaldaRix.Tests
         public void TarifHorecaParStandPuisExportXLS()
         {
             Donnees.StandsPO2024();
-            Donnees.PrixPO(2571, 12, 10.8, 7.5m, 0.21);
-            Donnees.PrixPO(100291, 10, 0, 0m, 0.06);
+            Donnees.PrixPO(2576, 12, 10.8, 7.5m, 0.21);
+            Donnees.PrixPO(100290, 10, 0, 0m, 0.06);
             string fichier = Path.Combine(Path.GetTempPath(), Donnees.Unique("Horeca") + ".xls");
             Ui.Run(() =>
             {
@@ -72,13 +73,15 @@ namespace CaldaRix.Tests
                     + PO2024.Stand8.Count + PO2024.Stand9.Count + PO2024.Stand10.Count + PO2024.Stand11.Count + PO2024.Stand12.Count, lignes.Count);
                 // The rows are the form's private DTOGrille: Stand, Nom, PU, TauxTva.
                 Func<object, string> ligne = l => string.Join(" | ", new[] { "Stand", "Nom", "PU", "TauxTva" }.Select(n => l.GetType().GetProperty(n).GetValue(l)));
-                Assert.Contains(PO2024.NomStand2 + " | PO 2571", lignes.Select(ligne).Single(l => l.EndsWith(" | 7,5 | 21")));
-                Assert.Contains(PO2024.NomStand3 + " | PO 100291 | 10 | 6", lignes.Select(ligne));
+                string vin = lignes.Select(ligne).Single(l => l.Contains(" | PO 2576"));
+                Assert.StartsWith(PO2024.NomStand2 + " | PO 2576", vin);
+                Assert.EndsWith($" | {7.5m} | 21", vin);
+                Assert.Contains(PO2024.NomStand3 + " | PO 100290 | 10 | 6", lignes.Select(ligne));
                 VinsALivrerTests.EnregistrerSous(fichier);
                 Ui.Call(fen, "btnExportXLS_Click");
             });
             string xls = File.ReadAllText(fichier);
-            Assert.Contains("PO 100291", xls);
+            Assert.Contains("PO 100290", xls);
             Assert.Contains(PO2024.NomStand12, xls);
         }
     }

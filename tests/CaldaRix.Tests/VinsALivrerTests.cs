@@ -57,7 +57,7 @@ namespace CaldaRix.Tests
                 Ui.Call(fen, "btnExportExcel_Click");
             });
             string xls = File.ReadAllText(fichier);
-            Assert.Contains("<Cell><Data ss:Type=\"String\">" + vin.Nom, xls);
+            Assert.Matches(vin.Nom + ".*\"Number\">6</Data>", xls);
             Assert.Contains(PO2024.NomStand8, xls);
         }
 
