@@ -10,8 +10,7 @@ dotnet build src/CaldaRix.csproj -nologo -v q
 dotnet build stubs/MailgunServer/MailgunServer.csproj -nologo -v q
 EXE=src/bin/Debug/net48/CaldaRix.exe
 # E-mail goes to the Mailgun stand-in (setting MailgunUrl), which keeps the messages in /tmp/caldarix-mail.
-# Mono's settings provider loses the userSettings of the exe's config but reads its applicationSettings
-# for every setting, before the user's saved ones.
+# MailgunUrl is an application setting: the exe's config file points it at the stand-in.
 grep -q MailgunUrl $EXE.config || sed -i 's|<configuration>|&<configSections><sectionGroup name="applicationSettings" type="System.Configuration.ApplicationSettingsGroup, System"><section name="CaldaRix.Properties.Settings" type="System.Configuration.ClientSettingsSection, System" /></sectionGroup></configSections><applicationSettings><CaldaRix.Properties.Settings><setting name="MailgunUrl" serializeAs="String"><value>http://127.0.0.1:8025/v3</value></setting></CaldaRix.Properties.Settings></applicationSettings>|' $EXE.config
 mono stubs/MailgunServer/bin/Debug/net48/MailgunServer.exe 8025 /tmp/caldarix-mail &
 trap "kill $!" EXIT

@@ -3,14 +3,28 @@ using System.Configuration;
 namespace CaldaRix.Properties
 {
     /// <summary>
-    /// The user's settings: window layouts, the database server typed in the parameters, the
-    /// documents folder and the Mailgun service's address. Saved per user by Save().
+    /// The user's settings: window layouts, the database server typed in the parameters and the
+    /// documents folder, saved per user by Save(); and the Mailgun service's address, an
+    /// application setting that the program's config file may set.
     /// </summary>
     public sealed class Settings : ApplicationSettingsBase
     {
         private static readonly Settings defaultInstance = (Settings)Synchronized(new Settings());
 
         public static Settings Default => defaultInstance;
+
+        /// <summary>
+        /// Sets every setting again before saving: Mono writes a setting still at its loaded value
+        /// as empty, which would lose it.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties)
+            {
+                if (property.Attributes[typeof(UserScopedSettingAttribute)] != null) this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
 
         [UserScopedSetting]
         public WindowSettings FenPrincipale { get => (WindowSettings)this["FenPrincipale"]; set => this["FenPrincipale"] = value; }
@@ -32,8 +46,8 @@ namespace CaldaRix.Properties
         [DefaultSettingValue("")]
         public string RepertoireDocument { get => (string)this["RepertoireDocument"]; set => this["RepertoireDocument"] = value; }
 
-        [UserScopedSetting]
+        [ApplicationScopedSetting]
         [DefaultSettingValue("https://api.mailgun.net/v3")]
-        public string MailgunUrl { get => (string)this["MailgunUrl"]; set => this["MailgunUrl"] = value; }
+        public string MailgunUrl => (string)this["MailgunUrl"];
     }
 }

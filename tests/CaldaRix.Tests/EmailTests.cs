@@ -16,7 +16,7 @@ namespace CaldaRix.Tests
     /// </summary>
     public class EmailTests
     {
-        static EmailTests() => Properties.Settings.Default.MailgunUrl = Environment.GetEnvironmentVariable("MAILGUN_URL");
+        static EmailTests() => Properties.Settings.Default["MailgunUrl"] = Environment.GetEnvironmentVariable("MAILGUN_URL");
 
         private static string Adresse() => Donnees.Unique("client") + "@example.test";
 
