@@ -7,6 +7,7 @@ cd "$ROOT"
 export LANG=fr_BE.UTF-8 MONO_IOMAP=all
 dotnet build tests/CaldaRix.Tests/CaldaRix.Tests.csproj -c Debug -nologo -v q
 bash scripts/start-db.sh
+bash scripts/start-printer.sh
 RUNNER="$(ls -d ${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)"
 mkdir -p tests/results
 rm -f tests/results/results.xml
