@@ -40,10 +40,13 @@ namespace Telerik.Reporting.Processing
                 doc.DocumentName = report.Name ?? "Rapport";
                 doc.DefaultPageSettings.Landscape = report.PageSettings.Landscape;
                 doc.PrintController = PrintController ?? new StandardPrintController();
+                var m = report.PageSettings.Margins;
                 doc.PrintPage += (o, e) =>
                 {
-                    float y = e.MarginBounds.Top, step = font.GetHeight(e.Graphics);
-                    foreach (var line in pages[i]) { e.Graphics.DrawString(line, font, Brushes.Black, e.MarginBounds.Left, y); y += step; }
+                    // Laid out in points as in the PDF: the report's margins, one line every Leading points.
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    float y = (float)m.Top.Points;
+                    foreach (var line in pages[i]) { e.Graphics.DrawString(line, font, Brushes.Black, (float)m.Left.Points, y); y += (float)TextReport.Leading; }
                     e.HasMorePages = ++i < pages.Count;
                 };
                 doc.Print();
