@@ -311,9 +311,25 @@ namespace Telerik.OpenAccess
 
         // ---- loading ----
 
-        internal IEnumerable Rows(Type type)
+        internal bool IsMapped(Type type) { return model.Maps.ContainsKey(type); }
+        internal bool IsColumn(Type type, string property) { return model.Maps[type].Cols.Any(c => c.Property == property); }
+
+        /// <summary>The rows of a type; with tableOnly and nothing loaded yet, that table's rows alone, untracked.</summary>
+        internal IEnumerable Rows(Type type, bool tableOnly = false)
         {
             if (!model.Maps.ContainsKey(type)) throw new InvalidOperationException(type.Name + " is not a persistent type");
+            if (!loaded && tableOnly)
+            {
+                var m = model.Maps[type];
+                var table = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(type));
+                Run(c =>
+                {
+                    using (var cmd = Command(c, null, "SELECT " + Columns(m.Cols) + " FROM " + Q(m.Table), null))
+                    using (var r = cmd.ExecuteReader())
+                        while (r.Read()) { var o = m.Create(); Fill(m, o, r); table.Add(o); }
+                });
+                return table;
+            }
             if (!loaded) Load();
             var list = rows[type];
             var copy = Array.CreateInstance(type, list.Count);

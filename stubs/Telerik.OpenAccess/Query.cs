@@ -44,9 +44,17 @@ namespace Telerik.OpenAccess
 
         public object Execute(Expression expression) => ((IQueryProvider)new EnumerableQuery<int>(new int[0])).Execute(Visit(expression));
 
+        private bool tableOnly;
+
         public TR Execute<TR>(Expression expression)
         {
-            // Every GetAll root in the tree (a Join has two) becomes the loaded rows of its type.
+            // Every GetAll root in the tree (a Join has two) becomes the loaded rows of its type. A
+            // query that yields a plain value (Any, Count ...) and reads only mapped columns reads
+            // only its own tables, as one small query would: a grid reads such a value per row.
+            var roots = new Roots();
+            roots.Visit(expression); // finds the context (the root comes last in a chain of calls)
+            roots.Visit(expression); // checks every part with it
+            tableOnly = roots.Context != null && roots.ColumnsOnly && !roots.Context.IsMapped(typeof(TR)) && !typeof(IEnumerable).IsAssignableFrom(typeof(TR));
             var e = Visit(expression);
             IQueryProvider objects = new EnumerableQuery<int>(new int[0]);
             if (typeof(TR).IsGenericType && typeof(TR).GetGenericTypeDefinition() == typeof(IEnumerable<>))
@@ -57,7 +65,7 @@ namespace Telerik.OpenAccess
         protected override Expression VisitConstant(ConstantExpression node)
         {
             if (node.Value is IRoot root)
-                return Expression.Constant(root.Context.Rows(root.ElementType).AsQueryable(), typeof(IQueryable<>).MakeGenericType(root.ElementType));
+                return Expression.Constant(root.Context.Rows(root.ElementType, tableOnly).AsQueryable(), typeof(IQueryable<>).MakeGenericType(root.ElementType));
             return node;
         }
 
@@ -76,6 +84,40 @@ namespace Telerik.OpenAccess
             if (m.Method.DeclaringType != typeof(string) || m.Arguments.Count != 1 || m.Arguments[0].Type != typeof(string)
                 || (m.Method.Name != "Contains" && m.Method.Name != "StartsWith" && m.Method.Name != "EndsWith")) return m;
             return Expression.Call(typeof(Provider).GetMethod(nameof(Like)), m.Object, m.Arguments[0], Expression.Constant(m.Method.Name));
+        }
+
+        /// <summary>
+        /// Finds the context of the query and whether it reads mapped objects only through their
+        /// columns (no reference followed, no object compared or passed on).
+        /// </summary>
+        private sealed class Roots : ExpressionVisitor
+        {
+            public OpenAccessContext Context;
+            public bool ColumnsOnly = true;
+
+            protected override Expression VisitConstant(ConstantExpression node)
+            {
+                if (node.Value is IRoot root) Context = root.Context;
+                return node;
+            }
+
+            protected override Expression VisitMember(MemberExpression node)
+            {
+                if (node.Expression != null && Context != null && Context.IsMapped(node.Expression.Type) && !Context.IsColumn(node.Expression.Type, node.Member.Name)) ColumnsOnly = false;
+                return base.VisitMember(node);
+            }
+
+            protected override Expression VisitMethodCall(MethodCallExpression node)
+            {
+                if (Context != null && new[] { node.Object }.Concat(node.Arguments).Any(a => a != null && Context.IsMapped(a.Type))) ColumnsOnly = false;
+                return base.VisitMethodCall(node);
+            }
+
+            protected override Expression VisitBinary(BinaryExpression node)
+            {
+                if (Context != null && (Context.IsMapped(node.Left.Type) || Context.IsMapped(node.Right.Type))) ColumnsOnly = false;
+                return base.VisitBinary(node);
+            }
         }
 
         public static bool Like(string text, string part, string how)
