@@ -414,6 +414,7 @@ namespace CaldaRix
                 // The search window was given this context, so the chosen client belongs to it and
                 // can be linked to the sale.
                 _Client = f.ClientSélectionné;
+                _IDClient = _Client.IdClient;
                 InitialisationValeursChampsClient();
                 EtatBoutons();
             }
