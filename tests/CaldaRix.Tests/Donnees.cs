@@ -100,5 +100,60 @@ namespace CaldaRix.Tests
                 }
             }
         }
+
+        /// <summary>A wine on sale today (a VinValidite period around today), priced as Vin() does.</summary>
+        public static FluentModel.Vin VinEnVente(double prixBouteille = 10, double prixCaisse = 9, double tva = 0.21)
+        {
+            var vin = Vin(prixBouteille, prixCaisse, tva);
+            Save(new VinValidite { IdVin = vin.IdVin, DateDebut = DateTime.Today.AddDays(-10), DateFin = DateTime.Today.AddDays(10), Creation = DateTime.Now, LastUpdate = DateTime.Now });
+            return vin;
+        }
+
+        /// <summary>
+        /// Prices and 21 % VAT valid today for the PO2024 stand items (StandsPO2024), given only to
+        /// items that have none today: wines 12 a bottle and 10 in a box, products 5 excl. VAT.
+        /// </summary>
+        public static void PrixStandsPO2024()
+        {
+            StandsPO2024();
+            int taux = Taux(0.21).IdTauxTVA;
+            var ids = new[] { PO2024.Stand1, PO2024.Stand2, PO2024.Stand3, PO2024.Stand4, PO2024.Stand5, PO2024.Stand6, PO2024.Stand7,
+                PO2024.Stand8, PO2024.Stand9, PO2024.Stand10, PO2024.Stand11, PO2024.Stand12 }.SelectMany(l => l);
+            using (var cnx = new MySqlConnection("server=127.0.0.1;uid=app;pwd=CHANGE_ME_PASSWORD;database=store-db"))
+            {
+                cnx.Open();
+                foreach (int id in ids)
+                {
+                    var cmd = cnx.CreateCommand();
+                    cmd.CommandText = id < 100000
+                        ? "INSERT INTO vin_prix_vente (IdVin, PrixVenteParticulierTVAC, PrixVenteParticulierTVACCaisse, PrixVenteHorecaHTVA, PeriodeDebut, PeriodeFin, DateCreation, LastUpdate) "
+                          + "SELECT @id, 12, 10, 8, @debut, @fin, NOW(), NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM vin_prix_vente WHERE IdVin = @id AND PeriodeDebut <= CURDATE() AND PeriodeFin > CURDATE());"
+                          + "INSERT INTO vin_taux_tva (IdVin, IdTauxTVA, DebutPeriode, FinPeriode, Creation, LastUpdate) "
+                          + "SELECT @id, @taux, @debut, @fin, NOW(), NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM vin_taux_tva WHERE IdVin = @id AND DebutPeriode <= CURDATE() AND FinPeriode > CURDATE())"
+                        : "INSERT INTO produit_prix_vente (IdProduit, PrixVenteHTVA, PeriodeDebut, PeriodeFin, DateCreation, LastUpdate) "
+                          + "SELECT @id, 5, @debut, @fin, NOW(), NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM produit_prix_vente WHERE IdProduit = @id AND PeriodeDebut <= CURDATE() AND PeriodeFin > CURDATE());"
+                          + "INSERT INTO produit_taux_tva (IdProduit, IdTauxTVA, DebutPeriode, FinPeriode, Creation, LastUpdate) "
+                          + "SELECT @id, @taux, @debut, @fin, NOW(), NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM produit_taux_tva WHERE IdProduit = @id AND DebutPeriode <= CURDATE() AND FinPeriode > CURDATE())";
+                    cmd.Parameters.AddWithValue("@id", id < 100000 ? id : id - 100000);
+                    cmd.Parameters.AddWithValue("@taux", taux);
+                    cmd.Parameters.AddWithValue("@debut", DateTime.Today.AddDays(-10));
+                    cmd.Parameters.AddWithValue("@fin", DateTime.Today.AddDays(10));
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>A saved, paid sale of the client on that date: one line per (type, product id, quantity), all still to deliver.</summary>
+        public static FluentModel.Vente Vente(ClientValtaRex client, DateTime date, params (int type, int id, int quantite)[] lignes)
+        {
+            var vente = new FluentModel.Vente
+            {
+                Date = date, StatutCommande = 30, StatutFinancier = 40, TypeClient = client.TypeClientID, TypeTarification = 1, ClientID = client.IdClient,
+                MontantPaye = 50, Creation = DateTime.Now, LastUpdate = DateTime.Now
+            };
+            foreach (var (type, id, quantite) in lignes)
+                vente.LigneVentes.Add(new LigneVente { Vente = vente, IdTypeProduit = type, ProduitID = id, QuantiteFacturee = quantite, QteALivrer = quantite, Creation = DateTime.Now, LastUpdate = DateTime.Now });
+            return Save(vente);
+        }
     }
 }
