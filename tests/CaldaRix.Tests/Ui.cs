@@ -41,7 +41,7 @@ namespace CaldaRix.Tests
                 timer.Tick += (s, e) => Answer();
                 timer.Start();
                 try { action(); }
-                catch (Exception ex) { error = ex; }
+                catch (Exception ex) { if (error == null) error = ex; }
                 finally
                 {
                     timer.Dispose();
