@@ -168,7 +168,7 @@ namespace Telerik.OpenAccess
             var key = s != null ? s.Cols[m.Cols.IndexOf(m.Key)] : m.Key.F.Get(entity);
             Run(c =>
             {
-                using (var cmd = Command(c, null, "SELECT " + Columns(m.Cols) + " FROM " + Q(m.Table) + " WHERE " + Q(m.Key.Name) + " = @p0", new[] { key }))
+                using (var cmd = Command(c, null, Select(m) + " WHERE " + Q(m.Key.Name) + " = @p0", new[] { key }))
                 using (var r = cmd.ExecuteReader())
                     if (r.Read()) Fill(m, entity, r);
             });
@@ -324,7 +324,7 @@ namespace Telerik.OpenAccess
                 var table = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(type));
                 Run(c =>
                 {
-                    using (var cmd = Command(c, null, "SELECT " + Columns(m.Cols) + " FROM " + Q(m.Table), null))
+                    using (var cmd = Command(c, null, Select(m), null))
                     using (var r = cmd.ExecuteReader())
                         while (r.Read()) { var o = m.Create(); Fill(m, o, r); table.Add(o); }
                 });
@@ -345,7 +345,7 @@ namespace Telerik.OpenAccess
             var known = new List<object>();
             Run(c =>
             {
-                using (var cmd = Command(c, null, string.Join(";\n", maps.Select(m => "SELECT " + Columns(m.Cols) + " FROM " + Q(m.Table))), null))
+                using (var cmd = Command(c, null, string.Join(";\n", maps.Select(Select)), null))
                 using (var r = cmd.ExecuteReader())
                     foreach (var m in maps)
                     {
@@ -518,6 +518,7 @@ namespace Telerik.OpenAccess
 
         private static string Q(string name) { return "`" + name + "`"; }
         private static string Columns(IEnumerable<Col> cols) { return string.Join(", ", cols.Select(c => Q(c.Name))); }
+        private static string Select(Map m) { return "SELECT " + Columns(m.Cols) + " FROM " + Q(m.Table); }
 
         private MySqlCommand Command(MySqlConnection c, MySqlTransaction tx, string sql, IEnumerable<object> args)
         {
