@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using MySqlConnector;
 using CaldaRix.FluentModel;
@@ -83,28 +84,25 @@ namespace CaldaRix.Tests
         /// </summary>
         public static void StandsPO2024()
         {
-            var ids = new[] { PO2024.Stand1, PO2024.Stand2, PO2024.Stand3, PO2024.Stand4, PO2024.Stand5, PO2024.Stand6, PO2024.Stand7,
-                PO2024.Stand8, PO2024.Stand9, PO2024.Stand10, PO2024.Stand11, PO2024.Stand12 }.SelectMany(l => l);
-            using (var cnx = new MySqlConnection("server=127.0.0.1;uid=app;pwd=CHANGE_ME_PASSWORD;database=store-db"))
-            {
-                cnx.Open();
-                foreach (int id in ids)
-                {
-                    var cmd = cnx.CreateCommand();
-                    cmd.CommandText = id < 100000
-                        ? "INSERT IGNORE INTO vin (IdVin, Nom, IdOrigine, Appellation, IdContenance, Creation, LastUpdate) VALUES (@id, @nom, 1, '', 1, NOW(), NOW())"
-                        : "INSERT IGNORE INTO produit (IdProduit, IntituleProduit, Creation, LastUpdate) VALUES (@id, @nom, NOW(), NOW())";
-                    cmd.Parameters.AddWithValue("@id", id < 100000 ? id : id - 100000);
-                    cmd.Parameters.AddWithValue("@nom", "PO " + id);
-                    cmd.ExecuteNonQuery();
-                }
-            }
+            foreach (int id in IdsPO2024)
+                Sql(id < 100000
+                    ? "INSERT IGNORE INTO vin (IdVin, Nom, IdOrigine, Appellation, IdContenance, Creation, LastUpdate) VALUES (@p0, @p1, 1, '', 1, NOW(), NOW())"
+                    : "INSERT IGNORE INTO produit (IdProduit, IntituleProduit, Creation, LastUpdate) VALUES (@p0, @p1, NOW(), NOW())",
+                    id < 100000 ? id : id - 100000, "PO " + id);
         }
+
+        /// <summary>The ids of the PO2024 stand items, every stand in turn.</summary>
+        private static IEnumerable<int> IdsPO2024 => new[] { PO2024.Stand1, PO2024.Stand2, PO2024.Stand3, PO2024.Stand4, PO2024.Stand5, PO2024.Stand6, PO2024.Stand7,
+            PO2024.Stand8, PO2024.Stand9, PO2024.Stand10, PO2024.Stand11, PO2024.Stand12 }.SelectMany(l => l);
 
         /// <summary>A sale of that day with its lines (type 1 wine, 2 product): quantity billed and still to deliver.</summary>
         public static FluentModel.Vente VenteDuJour(DateTime jour, params (int type, int id, int quantite, int aLivrer)[] lignes)
         {
-            var vente = new FluentModel.Vente { Date = jour, TypeClient = (int)ValtaRexTypeClient.Particulier, Creation = DateTime.Now, LastUpdate = DateTime.Now };
+            return AvecLignes(new FluentModel.Vente { Date = jour, TypeClient = (int)ValtaRexTypeClient.Particulier, Creation = DateTime.Now, LastUpdate = DateTime.Now }, lignes);
+        }
+
+        private static FluentModel.Vente AvecLignes(FluentModel.Vente vente, IEnumerable<(int type, int id, int quantite, int aLivrer)> lignes)
+        {
             foreach (var (type, id, quantite, aLivrer) in lignes)
                 vente.LigneVentes.Add(new LigneVente { Vente = vente, IdTypeProduit = type, ProduitID = id, QuantiteFacturee = quantite, QteALivrer = aLivrer, Creation = DateTime.Now, LastUpdate = DateTime.Now });
             return Save(vente);
@@ -155,7 +153,7 @@ namespace CaldaRix.Tests
         public static FluentModel.Vin VinEnVente(double prixBouteille = 10, double prixCaisse = 9, double tva = 0.21)
         {
             var vin = Vin(prixBouteille, prixCaisse, tva);
-            Save(new VinValidite { IdVin = vin.IdVin, DateDebut = DateTime.Today.AddDays(-10), DateFin = DateTime.Today.AddDays(10), Creation = DateTime.Now, LastUpdate = DateTime.Now });
+            EnVente(vin.IdVin);
             return vin;
         }
 
@@ -167,30 +165,17 @@ namespace CaldaRix.Tests
         {
             StandsPO2024();
             int taux = Taux(0.21).IdTauxTVA;
-            var ids = new[] { PO2024.Stand1, PO2024.Stand2, PO2024.Stand3, PO2024.Stand4, PO2024.Stand5, PO2024.Stand6, PO2024.Stand7,
-                PO2024.Stand8, PO2024.Stand9, PO2024.Stand10, PO2024.Stand11, PO2024.Stand12 }.SelectMany(l => l);
-            using (var cnx = new MySqlConnection("server=127.0.0.1;uid=app;pwd=CHANGE_ME_PASSWORD;database=store-db"))
-            {
-                cnx.Open();
-                foreach (int id in ids)
-                {
-                    var cmd = cnx.CreateCommand();
-                    cmd.CommandText = id < 100000
-                        ? "INSERT INTO vin_prix_vente (IdVin, PrixVenteParticulierTVAC, PrixVenteParticulierTVACCaisse, PrixVenteHorecaHTVA, PeriodeDebut, PeriodeFin, DateCreation, LastUpdate) "
-                          + "SELECT @id, 12, 10, 8, @debut, @fin, NOW(), NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM vin_prix_vente WHERE IdVin = @id AND PeriodeDebut <= CURDATE() AND PeriodeFin > CURDATE());"
-                          + "INSERT INTO vin_taux_tva (IdVin, IdTauxTVA, DebutPeriode, FinPeriode, Creation, LastUpdate) "
-                          + "SELECT @id, @taux, @debut, @fin, NOW(), NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM vin_taux_tva WHERE IdVin = @id AND DebutPeriode <= CURDATE() AND FinPeriode > CURDATE())"
-                        : "INSERT INTO produit_prix_vente (IdProduit, PrixVenteHTVA, PeriodeDebut, PeriodeFin, DateCreation, LastUpdate) "
-                          + "SELECT @id, 5, @debut, @fin, NOW(), NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM produit_prix_vente WHERE IdProduit = @id AND PeriodeDebut <= CURDATE() AND PeriodeFin > CURDATE());"
-                          + "INSERT INTO produit_taux_tva (IdProduit, IdTauxTVA, DebutPeriode, FinPeriode, Creation, LastUpdate) "
-                          + "SELECT @id, @taux, @debut, @fin, NOW(), NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM produit_taux_tva WHERE IdProduit = @id AND DebutPeriode <= CURDATE() AND FinPeriode > CURDATE())";
-                    cmd.Parameters.AddWithValue("@id", id < 100000 ? id : id - 100000);
-                    cmd.Parameters.AddWithValue("@taux", taux);
-                    cmd.Parameters.AddWithValue("@debut", DateTime.Today.AddDays(-10));
-                    cmd.Parameters.AddWithValue("@fin", DateTime.Today.AddDays(10));
-                    cmd.ExecuteNonQuery();
-                }
-            }
+            foreach (int id in IdsPO2024)
+                Sql(id < 100000
+                    ? "INSERT INTO vin_prix_vente (IdVin, PrixVenteParticulierTVAC, PrixVenteParticulierTVACCaisse, PrixVenteHorecaHTVA, PeriodeDebut, PeriodeFin, DateCreation, LastUpdate) "
+                      + "SELECT @p0, 12, 10, 8, @p2, @p3, NOW(), NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM vin_prix_vente WHERE IdVin = @p0 AND PeriodeDebut <= CURDATE() AND PeriodeFin > CURDATE());"
+                      + "INSERT INTO vin_taux_tva (IdVin, IdTauxTVA, DebutPeriode, FinPeriode, Creation, LastUpdate) "
+                      + "SELECT @p0, @p1, @p2, @p3, NOW(), NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM vin_taux_tva WHERE IdVin = @p0 AND DebutPeriode <= CURDATE() AND FinPeriode > CURDATE())"
+                    : "INSERT INTO produit_prix_vente (IdProduit, PrixVenteHTVA, PeriodeDebut, PeriodeFin, DateCreation, LastUpdate) "
+                      + "SELECT @p0, 5, @p2, @p3, NOW(), NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM produit_prix_vente WHERE IdProduit = @p0 AND PeriodeDebut <= CURDATE() AND PeriodeFin > CURDATE());"
+                      + "INSERT INTO produit_taux_tva (IdProduit, IdTauxTVA, DebutPeriode, FinPeriode, Creation, LastUpdate) "
+                      + "SELECT @p0, @p1, @p2, @p3, NOW(), NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM produit_taux_tva WHERE IdProduit = @p0 AND DebutPeriode <= CURDATE() AND FinPeriode > CURDATE())",
+                    id < 100000 ? id : id - 100000, taux, DateTime.Today.AddDays(-10), DateTime.Today.AddDays(10));
         }
 
         /// <summary>A saved, paid sale of the client on that date: one line per (type, product id, quantity), all still to deliver.</summary>
@@ -201,9 +186,7 @@ namespace CaldaRix.Tests
                 Date = date, StatutCommande = 30, StatutFinancier = 40, TypeClient = client.TypeClientID, TypeTarification = 1, ClientID = client.IdClient,
                 MontantPaye = 50, Creation = DateTime.Now, LastUpdate = DateTime.Now
             };
-            foreach (var (type, id, quantite) in lignes)
-                vente.LigneVentes.Add(new LigneVente { Vente = vente, IdTypeProduit = type, ProduitID = id, QuantiteFacturee = quantite, QteALivrer = quantite, Creation = DateTime.Now, LastUpdate = DateTime.Now });
-            return Save(vente);
+            return AvecLignes(vente, lignes.Select(l => (l.type, l.id, l.quantite, l.quantite)));
         }
     }
 }
