@@ -415,7 +415,7 @@ namespace CaldaRix
         private void btnPOHoreca_Click(object sender, EventArgs e)
         {
             FenPOTarifHoreca lFenPOTarifHoreca = new FenPOTarifHoreca();
-            lFenPOTarifHoreca.Show();
+            lFenPOTarifHoreca.ShowDialog();
         }
 
         /// <summary>

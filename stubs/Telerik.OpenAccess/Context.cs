@@ -275,6 +275,8 @@ namespace Telerik.OpenAccess
                 var m = MapOf(o);
                 ids[Id(m, m.KeyOf(o))] = o;
                 if (loaded) rows[m.Type].Add(o);
+                // As after an update, a reference set only through its foreign key is joined.
+                Rewire(o);
                 Track(o, m);
             }
             foreach (var o in news)

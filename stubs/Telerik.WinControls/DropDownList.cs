@@ -65,6 +65,9 @@ namespace Telerik.WinControls.UI
             set => base.DropDownStyle = value == RadDropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
         }
 
+        /// <summary>Null selects nothing (the WinForms setter refuses it); any other value selects its entry.</summary>
+        public new object SelectedValue { get => base.SelectedValue; set { if (value == null) SelectedIndex = -1; else base.SelectedValue = value; } }
+
         /// <summary>The selected entry, or null when nothing is selected.</summary>
         public new RadListDataItem SelectedItem => SelectedIndex < 0 ? null : Wrap(SelectedIndex);
 

@@ -75,6 +75,30 @@ namespace CaldaRix.Tests
         }
 
         [Fact]
+        public void ClientSansLocaliteOuvertEtEnregistre()
+        {
+            string email = Donnees.Unique("etranger") + "@example.test";
+            var client = Donnees.Save(new ClientValtaRex
+            {
+                TypeClientID = (int)ValtaRexTypeClient.Particulier, Nom = Donnees.Unique("Nom"), Prenom = "Jean", Rue = "Rue du Vin", Numero = "1", Boite = "",
+                Pays = "France", GSM = "0600000000", Email = email, DateInscription = DateTime.Now, LastUpdate = DateTime.Now
+            });
+            Ui.Run(() =>
+            {
+                var fen = new FenClient(FenêtreModeOuverture.Modification, client.IdClient);
+                fen.Show();
+                Assert.Equal(email, Ui.Field<RadTextBox>(fen, "txtEmail").Text);
+                Ui.Call(fen, "btnEnregistrer_Click");
+                Assert.Equal(DialogResult.OK, fen.DialogResult);
+            });
+            using (var ctx = ModelTools.GetEntitiesModel())
+            {
+                var relu = ctx.GetAll<ClientValtaRex>().Single(c => c.IdClient == client.IdClient);
+                Assert.Equal(("France", email, (int?)null), (relu.Pays, relu.Email, relu.IdLocalite));
+            }
+        }
+
+        [Fact]
         public void NomVideRefuseParFenErreurValidation()
         {
             string messages = null;

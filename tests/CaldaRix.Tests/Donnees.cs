@@ -80,10 +80,12 @@ namespace CaldaRix.Tests
     
         /// <summary>
         /// The wines and products that the PO2024 stands name, under their fixed ids (ids from
-        /// 100000 are products), made once.
+        /// 100000 are products), made once, with the origin 1 and size 1 of their wines.
         /// </summary>
         public static void StandsPO2024()
         {
+            Sql("INSERT IGNORE INTO vin_origine (IdOrigine, Intitule, Creation, LastUpdate) VALUES (1, 'PO', NOW(), NOW())");
+            Sql("INSERT IGNORE INTO vin_contenance (IdContenance, ValeurContenance, UniteContenance, Creation, LastUpdate) VALUES (1, 75, 'cl', NOW(), NOW())");
             foreach (int id in IdsPO2024)
                 Sql(id < 100000
                     ? "INSERT IGNORE INTO vin (IdVin, Nom, IdOrigine, Appellation, IdContenance, Creation, LastUpdate) VALUES (@p0, @p1, 1, '', 1, NOW(), NOW())"

@@ -60,7 +60,7 @@ namespace CaldaRix.Tests
             return textes;
         }
 
-        private static string Texte(string pdf)
+        internal static string Texte(string pdf)
         {
             var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
             string texte = p.StandardOutput.ReadToEnd();

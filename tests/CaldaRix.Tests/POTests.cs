@@ -64,21 +64,29 @@ namespace CaldaRix.Tests
             Donnees.PrixPO(2576, 12, 10.8, 7.5m, 0.21);
             Donnees.PrixPO(100290, 10, 0, 0m, 0.06);
             string fichier = Path.Combine(Path.GetTempPath(), Donnees.Unique("Horeca") + ".xls");
+            FenPOTarifHoreca fen = null;
             Ui.Run(() =>
             {
-                var fen = new FenPOTarifHoreca();
-                fen.Show();
-                var lignes = Ui.Field<RadGridView>(fen, "gv").Rows.Select(r => r.DataBoundItem).ToList();
-                Assert.Equal(PO2024.Stand1.Count + PO2024.Stand2.Count + PO2024.Stand3.Count + PO2024.Stand4.Count + PO2024.Stand5.Count + PO2024.Stand6.Count + PO2024.Stand7.Count
-                    + PO2024.Stand8.Count + PO2024.Stand9.Count + PO2024.Stand10.Count + PO2024.Stand11.Count + PO2024.Stand12.Count, lignes.Count);
-                // The rows are the form's private DTOGrille: Stand, Nom, PU, TauxTva.
-                Func<object, string> ligne = l => string.Join(" | ", new[] { "Stand", "Nom", "PU", "TauxTva" }.Select(n => l.GetType().GetProperty(n).GetValue(l)));
-                string vin = lignes.Select(ligne).Single(l => l.Contains(" | PO 2576"));
-                Assert.StartsWith(PO2024.NomStand2 + " | PO 2576", vin);
-                Assert.EndsWith($" | {7.5m} | 21", vin);
-                Assert.Contains(PO2024.NomStand3 + " | PO 100290 | 10 | 6", lignes.Select(ligne));
-                VinsALivrerTests.EnregistrerSous(fichier);
-                Ui.Call(fen, "btnExportXLS_Click");
+                var principale = new FenPrincipale();
+                principale.Show();
+                Ui.When<FenPOTarifHoreca>(f =>
+                {
+                    fen = f;
+                    var lignes = Ui.Field<RadGridView>(f, "gv").Rows.Select(r => r.DataBoundItem).ToList();
+                    Assert.Equal(PO2024.Stand1.Count + PO2024.Stand2.Count + PO2024.Stand3.Count + PO2024.Stand4.Count + PO2024.Stand5.Count + PO2024.Stand6.Count + PO2024.Stand7.Count
+                        + PO2024.Stand8.Count + PO2024.Stand9.Count + PO2024.Stand10.Count + PO2024.Stand11.Count + PO2024.Stand12.Count, lignes.Count);
+                    // The rows are the form's private DTOGrille: Stand, Nom, PU, TauxTva.
+                    Func<object, string> ligne = l => string.Join(" | ", new[] { "Stand", "Nom", "PU", "TauxTva" }.Select(n => l.GetType().GetProperty(n).GetValue(l)));
+                    string vin = lignes.Select(ligne).Single(l => l.Contains(" | PO 2576"));
+                    Assert.StartsWith(PO2024.NomStand2 + " | PO 2576", vin);
+                    Assert.EndsWith($" | {7.5m} | 21", vin);
+                    Assert.Contains(PO2024.NomStand3 + " | PO 100290 | 10 | 6", lignes.Select(ligne));
+                    VinsALivrerTests.EnregistrerSous(fichier);
+                    Ui.Call(f, "btnExportXLS_Click");
+                    Ui.Field<RadButton>(f, "btnFermer").PerformClick();
+                });
+                Ui.Call(principale, "btnPOHoreca_Click");
+                Assert.False(fen.Visible);
             });
             string xls = File.ReadAllText(fichier);
             Assert.Contains("PO 100290", xls);

@@ -22,6 +22,7 @@ namespace CaldaRix.Tests
         public static DialogResult MessageAnswer = DialogResult.OK;
         private static readonly List<KeyValuePair<Type, Action<Form>>> handlers = new List<KeyValuePair<Type, Action<Form>>>();
         private static bool answering;
+        private static Exception error;
 
         /// <summary>The next window of type T that opens is given to the handler (once).</summary>
         public static void When<T>(Action<T> handler) where T : Form => When(typeof(T), f => handler((T)f));
@@ -30,10 +31,10 @@ namespace CaldaRix.Tests
 
         public static void Run(Action action)
         {
-            Exception error = null;
+            error = null;
             Messages.Clear();
             MessageAnswer = DialogResult.OK;
-            ThreadExceptionEventHandler unhandled = (s, e) => { if (error == null) error = e.Exception; Application.ExitThread(); };
+            ThreadExceptionEventHandler unhandled = (s, e) => Echec(e.Exception);
             Application.ThreadException += unhandled;
             var thread = new Thread(() =>
             {
@@ -56,6 +57,14 @@ namespace CaldaRix.Tests
             Application.ThreadException -= unhandled;
             if (!fini) throw new TimeoutException("Une fenêtre est restée ouverte: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " " + f.Visible)) + " / " + string.Join(" | ", Messages));
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>The test fails with its first error: its windows close and their message loop ends.</summary>
+        private static void Echec(Exception ex)
+        {
+            if (error == null) error = ex;
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+            Application.ExitThread();
         }
 
         /// <summary>Lets the message loop run until the condition holds (or 20 s pass).</summary>
@@ -88,7 +97,8 @@ namespace CaldaRix.Tests
                     handlers.RemoveAt(i);
                     // Run from the message loop, not inside the timer's tick: a window that the
                     // handler opens modally needs the timer to tick again.
-                    f.BeginInvoke(handler, f);
+                    // Mono keeps an exception of a BeginInvoke'd delegate for EndInvoke: it fails the test here.
+                    f.BeginInvoke((Action)(() => { try { handler(f); } catch (Exception ex) { Echec(ex); } }));
                 }
             }
             finally { answering = false; }

@@ -90,15 +90,22 @@ namespace CaldaRix.Tests
                 F<RadMaskedEditBox>(fen, "txtVenteReduction").Text = "10";
                 Assert.Equal((128 * 0.9).ToString("C"), F<RadLabel>(fen, "lblVenteMontantTVAC").Text);
 
-                Ui.When<FenVenteCloture>(f => Ui.Call(f, "btnEnregistrer_Click"));
+                Ui.When<FenVenteCloture>(f =>
+                {
+                    // The order form for the e-mail is written as PDF; with no address, nothing is sent.
+                    F<RadCheckBox>(f, "chkEnvoiParEmail").Checked = true;
+                    Ui.MessageAnswer = DialogResult.No;
+                    Ui.Call(f, "btnEnregistrer_Click");
+                });
                 Ui.Call(fen, "btnCloturer_Click");
                 Assert.True(fen.IsDisposed || !fen.Visible);
-                Assert.Equal(new[] { "Confirmez-vous la suppression de cette ligne ?" }, Ui.Messages);
+                Assert.Equal(new[] { "Confirmez-vous la suppression de cette ligne ?", "Voulez-vous envoyer le document vers info@shop.example ?" }, Ui.Messages);
             });
             using (var ctx = ModelTools.GetEntitiesModel())
             {
                 var vente = ctx.GetAll<FluentModel.Vente>().Single(v => v.ClientID == client.IdClient);
                 idVente = vente.IdVente;
+                Assert.Contains(client.Nom, ImpressionTests.Texte(System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"commande-{idVente}.pdf")));
                 Assert.Equal(10, vente.Reduction);
                 Assert.Equal((byte?)10, vente.StatutFinancier);
                 Assert.Equal(115.2, vente.MontantPaye, 2);
