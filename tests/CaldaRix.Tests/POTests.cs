@@ -60,7 +60,8 @@ namespace CaldaRix.Tests
         [Fact]
         public void TarifHorecaParStandPuisExportXLS()
         {
-            Donnees.StandsPO2024();
+            // Every item priced: a missing price's message box, shown during Load, would hand the window over half filled.
+            Donnees.PrixStandsPO2024();
             Donnees.PrixPO(2576, 12, 10.8, 7.5m, 0.21);
             Donnees.PrixPO(100290, 10, 0, 0m, 0.06);
             string fichier = Path.Combine(Path.GetTempPath(), Donnees.Unique("Horeca") + ".xls");
