@@ -63,12 +63,18 @@ namespace CaldaRix
             {
                 CultureInfo oldCult = Thread.CurrentThread.CurrentCulture;
                 Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-                // The explicit invariant culture decides the format, not the thread culture set
-                // just above. The dot is the decimal separator and the comma is a group separator,
-                // so "12.5" gives 12.5 and "12,5" gives 125.
-                decimal? valeurRetour = decimal.Parse(Value, CultureInfo.InvariantCulture);
-                Thread.CurrentThread.CurrentCulture = oldCult;
-                return valeurRetour;
+                try
+                {
+                    // The explicit invariant culture decides the format, not the thread culture set
+                    // just above. The dot is the decimal separator and the comma is a group separator,
+                    // so "12.5" gives 12.5 and "12,5" gives 125.
+                    decimal? valeurRetour = decimal.Parse(Value, CultureInfo.InvariantCulture);
+                    return valeurRetour;
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = oldCult;
+                }
             }
         }
         /// <summary>
@@ -87,8 +93,14 @@ namespace CaldaRix
                 Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-BE");
                 // Parsing uses the invariant culture, not fr-BE, so a Belgian "12,5" is read as
                 // 125. Use TextToDouble or TextCurrencyToDecimal for comma decimals.
-                valeurRetour = decimal.Parse(Value, CultureInfo.InvariantCulture);
-                Thread.CurrentThread.CurrentCulture = oldCult;
+                try
+                {
+                    valeurRetour = decimal.Parse(Value, CultureInfo.InvariantCulture);
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = oldCult;
+                }
                 return valeurRetour;
             }
         }
