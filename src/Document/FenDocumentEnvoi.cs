@@ -104,6 +104,7 @@ namespace CaldaRix.Document
                         var lClientDB = lModel.GetAll<ClientValtaRex>().Where(cl => cl.IdClient.Equals(lDTOFacture.ClientID)).ExecQueryFirstOrDefault();
                         if (lClientDB == null)
                         {
+                            this.txtFactureDestinataire.Text = string.Empty;
                             GestionErreur.Erreur(string.Format("Erreur lors du chargement des données du client (ID={0}).", lDTOFacture.ClientID));
                             return;
                         }

@@ -138,6 +138,25 @@ namespace CaldaRix.Tests
             Assert.Equal(dossier, Properties.Settings.Default.RepertoireDocument);
         }
 
+        /// <summary>An invoice of a sale without client, chosen after another: the other client's address is not kept as recipient.</summary>
+        [Fact]
+        public void FactureDUneVenteSansClientSansDestinataire()
+        {
+            string adresse = Adresse(), fichier = Donnees.Unique("facture") + ".pdf";
+            string dossier = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Donnees.Unique("documents"))).FullName;
+            File.WriteAllText(Path.Combine(dossier, fichier), "%PDF-1.4 facture");
+            var autre = Facture(Donnees.Client(email: adresse), Donnees.Unique("f"));
+            var facture = Facture(Donnees.Client(), fichier);
+            Donnees.Sql("UPDATE vente SET Client = NULL WHERE IdVente = @p0", facture.IdVente);
+            EnvoiFacture(facture, dossier, fen =>
+            {
+                var grille = Ui.Field<RadGridView>(fen, "gvFacture");
+                foreach (var id in new[] { autre.IDFacture, facture.IDFacture }) Choisir(grille, f => (int)f.GetType().GetProperty("ID").GetValue(f) == id);
+            });
+            Assert.Contains("Veuillez renseigner une adresse de destinataire.", Ui.Messages);
+            Assert.DoesNotContain(Directory.GetFiles(Environment.GetEnvironmentVariable("MAILGUN_DIR"), "*.txt"), m => File.ReadAllText(m).Contains("to: " + adresse));
+        }
+
         [Theory]
         [InlineData("", "/tmp", "Veuillez renseigner une adresse de destinataire.")]
         [InlineData("x@example.test", "", "Veuillez sélectionner le répertoire des documents.")]
