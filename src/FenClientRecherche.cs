@@ -66,6 +66,7 @@ public class FenClientRecherche : FenModele
         _Mode = Mode;
         _ClientSélectionné = null;
         _Contexte = Contexte;
+        _ContexteFourni = true;
     }
 
     #endregion
@@ -82,6 +83,7 @@ public class FenClientRecherche : FenModele
     #region Private Fields
 
     private CaldaRixEntitiesModel _Contexte;
+    private bool _ContexteFourni;
     private FenêtreModeOuverture _Mode;
     private ClientValtaRex _ClientSélectionné;
     private IContainer components;
@@ -131,9 +133,10 @@ public class FenClientRecherche : FenModele
     private void RefreshGrid()
     {
         CurseurAttente();
-        // Each refresh gets a new context, so rows come from the store rather than from entities
-        // held by the previous context.
-        _Contexte = ModelTools.GetEntitiesModel();
+        // Unless the caller supplied the context, each refresh gets a new context, so rows come
+        // from the store rather than from entities held by the previous context.
+        if (!_ContexteFourni)
+            _Contexte = ModelTools.GetEntitiesModel();
 
         var lIntRecherche = 0;
         // TryParse sets the value to 0 when the text is not a whole number. For example, "1204"

@@ -104,6 +104,10 @@ namespace Telerik.OpenAccess
         private string connectionString;
         private OAConnection openConnection;
         private bool loaded;
+        // Saves by any context of the process; a context that read the tables before the latest
+        // one reads them again at its next query, so rows stored meanwhile are found.
+        private static int saves;
+        private int seen;
         private readonly Dictionary<Tuple<Type, object>, object> ids = new Dictionary<Tuple<Type, object>, object>();
         private readonly Dictionary<object, State> tracked = new Dictionary<object, State>(RefEq.I);
         private readonly Dictionary<Type, IList> rows = new Dictionary<Type, IList>();
@@ -270,6 +274,11 @@ namespace Telerik.OpenAccess
                 throw;
             }
 
+            if (news.Count + updated.Count + removed.Count > 0)
+            {
+                if (seen == saves) seen = saves + 1;
+                saves++;
+            }
             foreach (var o in news)
             {
                 var m = MapOf(o);
@@ -332,7 +341,7 @@ namespace Telerik.OpenAccess
                 });
                 return table;
             }
-            if (!loaded) Load();
+            if (!loaded || seen != saves) Load();
             var list = rows[type];
             var copy = Array.CreateInstance(type, list.Count);
             list.CopyTo(copy, 0);
@@ -357,7 +366,7 @@ namespace Telerik.OpenAccess
                         {
                             var id = Id(m, Model.K(r.GetValue(k)));
                             object o;
-                            if (ids.TryGetValue(id, out o)) known.Add(o);
+                            if (ids.TryGetValue(id, out o)) { if (!loaded) known.Add(o); }
                             else if (!read.TryGetValue(id, out o))
                             {
                                 o = read[id] = m.Create();
@@ -393,6 +402,7 @@ namespace Telerik.OpenAccess
             }
             foreach (var o in read.Values) Track(o, MapOf(o));
             loaded = true;
+            seen = saves;
         }
 
         private static void Fill(Map m, object o, IDataRecord r)

@@ -121,6 +121,35 @@ namespace CaldaRix.Tests
             });
         }
 
+        /// <summary>"Autre client", then "Nouveau client" in the search: the new client is listed and chosen for the sale.</summary>
+        [Fact]
+        public void NouveauClientCreeDansLaRechercheEtChoisi()
+        {
+            string nom = Donnees.Unique("Nouveau");
+            Ui.Run(() =>
+            {
+                var fen = new FenVente();
+                fen.Show();
+                Ui.When<FenClientRecherche>(f =>
+                {
+                    Ui.When<FenClient>(c =>
+                    {
+                        F<RadDropDownList>(c, "cmbTypeClient").SelectedValue = (int)ValtaRexTypeClient.Particulier;
+                        F<RadTextBox>(c, "txtNom").Text = nom;
+                        F<RadTextBox>(c, "txtPrenom").Text = "Anne";
+                        Ui.MessageAnswer = DialogResult.No;
+                        Ui.Call(c, "btnEnregistrer_Click");
+                    });
+                    Ui.Call(f, "btnNouveauClient_Click");
+                    F<RadTextBox>(f, "txtRecherche").Text = nom;
+                    Ui.Call(f, "btnRechercher_Click");
+                    Ui.Call(f, "btnSelectionner_Click");
+                });
+                Ui.Call(fen, "btnClientChoisir_Click");
+                Assert.Equal(nom + " Anne", F<RadLabel>(fen, "lblClientNom").Text);
+            });
+        }
+
         [Fact]
         public void VenteVideRefusee()
         {
