@@ -148,9 +148,9 @@ namespace CaldaRix
         private void InitialisationConsultation()
         {
             this.Text = "Consultation d'une vente";
+            RechercheDonneesVente();
             RechercheDonneesClient();
             InitialisationValeursChampsClient();
-            RechercheDonneesVente();
             InitialisationValeursChampsVente();
         }
 
@@ -553,7 +553,8 @@ namespace CaldaRix
         #region Qantité Produit Vin
         private void btnFiltreVinAjoutModif_Click(object sender, EventArgs e)
         {
-            int Qté = int.Parse(txtFiltreVinQuantite.Text);
+            int Qté;
+            int.TryParse(txtFiltreVinQuantite.Text, out Qté);
             // A quantity of zero or less adds nothing.
             if (Qté > 0)
             {
@@ -682,7 +683,8 @@ namespace CaldaRix
         #region Quantité Produit Autres 
         private void btnFiltreProduitAjoutModif_Click(object sender, EventArgs e)
         {
-            int Qté = int.Parse(txtFiltreProduitQuantite.Text);
+            int Qté;
+            int.TryParse(txtFiltreProduitQuantite.Text, out Qté);
             if (Qté > 0)
             {
                 VenteLigne l = new VenteLigne();
@@ -851,10 +853,12 @@ namespace CaldaRix
                 catch (OpenAccessException exc)
                 {
                     GestionErreur.ErreurOpenAccess(exc);
+                    Résultat = false;
                 }
                 catch (Exception exc)
                 {
                     GestionErreur.Erreur(exc.Message);
+                    Résultat = false;
                 }
             }
 
