@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 using Telerik.WinControls;
@@ -69,7 +70,9 @@ namespace CaldaRix
         {
             // Runs on every text change, so NouvelleQuantite follows the box as the user types;
             // the N0 numeric mask keeps the text to whole numbers.
-            _NouvelleQuantite = Int32.Parse(txtNouvelleQuantite.Text);
+            int quantite;
+            if (Int32.TryParse(txtNouvelleQuantite.Text, NumberStyles.Integer | NumberStyles.AllowThousands, CultureInfo.CurrentCulture, out quantite))
+                _NouvelleQuantite = quantite;
         }
     }
 }
