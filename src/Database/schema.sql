@@ -2,8 +2,6 @@
 -- column per mapped property, with its type, length and nullability. Re-runnable.
 -- Mapped "float" and "double" are both 8-byte DOUBLE (the properties are double or decimal);
 -- "tinyint" is TINYINT UNSIGNED (0 to 255). No foreign keys.
--- client.IdClient is IsIdentity(1) without Autoinc in the mapping, but FenClient reads the new
--- client's key after the save, so the database generates it like the other keys.
 
 CREATE TABLE IF NOT EXISTS `client` (
   `IdClient` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,

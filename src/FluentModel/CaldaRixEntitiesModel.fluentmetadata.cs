@@ -16,9 +16,9 @@ namespace CaldaRix.FluentModel
             // below must also appear in this anonymous projection, or it is left out of the
             // mapping.
             mapping.MapType( x => new { IdClient = x.IdClient, TypeClientID = x.TypeClientID, IdTitreClient = x.IdTitreClient, Nom = x.Nom, Prenom = x.Prenom, Rue = x.Rue, Numero = x.Numero, Boite = x.Boite, IdLocalite = x.IdLocalite, Pays = x.Pays, TelephoneFixe = x.TelephoneFixe, Fax = x.Fax, GSM = x.GSM, Email = x.Email, TVA = x.TVA, Note = x.Note, DateInscription = x.DateInscription, LastUpdate = x.LastUpdate, Factures = x.Factures, NoteCredits = x.NoteCredits, Ventes = x.Ventes, TypeClient = x.TypeClient, TitreClient = x.TitreClient, Localite = x.Localite } ).ToTable("client");
-            // IsIdentity(1) makes IdClient the key. Factures, NoteCredits and Ventes all join back
+            // IsIdentity(KeyGenerator.Autoinc) makes IdClient the key. Factures, NoteCredits and Ventes all join back
             // to it.
-            mapping.HasProperty(x => x.IdClient).IsIdentity(1).HasFieldName("_idClient").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn("IdClient").HasColumnType("integer").HasPrecision(10).HasScale(0).IsNotNullable();
+            mapping.HasProperty(x => x.IdClient).IsIdentity(KeyGenerator.Autoinc).HasFieldName("_idClient").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn("IdClient").HasColumnType("integer").HasPrecision(10).HasScale(0).IsNotNullable();
             // Every client must have a type, so TypeClientID is required. The title and town links
             // below are nullable and may stay empty.
             mapping.HasProperty(x => x.TypeClientID).HasFieldName("_typeClientID").WithDataAccessKind(DataAccessKind.ReadWrite).ToColumn("TypeClient").HasColumnType("integer").HasPrecision(10).HasScale(0).IsNotNullable();

@@ -103,7 +103,6 @@ namespace Telerik.OpenAccess.Metadata.Fluent
         internal bool Key, AutoInc;
 
         public PropertyConfiguration IsIdentity(KeyGenerator generator) { Key = true; AutoInc = generator == KeyGenerator.Autoinc; return this; }
-        public PropertyConfiguration IsIdentity(int keyPosition) { Key = true; return this; }
         public PropertyConfiguration HasFieldName(string name) { Field = name; return this; }
         public PropertyConfiguration ToColumn(string name) { Column = name; return this; }
         public PropertyConfiguration WithDataAccessKind(DataAccessKind kind) { return this; }
