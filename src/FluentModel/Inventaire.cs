@@ -61,11 +61,12 @@ namespace CaldaRix.FluentModel
         #region Association Fixup
     
         /// <summary>
-        /// Sets Inventaire on each entry of the current list. The new list must not be null,
-        /// because it is enumerated without a check.
+        /// Sets Inventaire on each entry of the current list. A null new list
+        /// is left without any entries to update.
         /// </summary>
         private void FixupInventaireEncodages(IList<InventaireEncodage> previousValue)
         {
+            if (InventaireEncodages == null) return;
             foreach (var item in InventaireEncodages)
             {
                 item.Inventaire = this;
