@@ -147,9 +147,9 @@ namespace CaldaRix.FluentModel
 			{
 				if ((object)OpenAccessEnhancedGet_encodageType(this) != (object)value)
 				{
-					OnPropertyChanging("InventaireEncodageType");
+					OnPropertyChanging("EncodageType");
 					OpenAccessEnhancedSet_encodageType(this, value);
-					OnPropertyChanged("InventaireEncodageType");
+					OnPropertyChanged("EncodageType");
 				}
 			}
 		}
