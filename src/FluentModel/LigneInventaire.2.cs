@@ -275,15 +275,12 @@ namespace CaldaRix.FluentModel
 
 		public void Change()
 		{
-			this.IdLigneInventaire = this.IdLigneInventaire;
-			this.IdInventaire = this.IdInventaire;
-			this.IdTypeProduit = this.IdTypeProduit;
-			this.IdProduit = this.IdProduit;
-			this.SoldePrec = this.SoldePrec;
-			this.Achete = this.Achete;
-			this.Vendu = this.Vendu;
-			this.Perdu = this.Perdu;
-			this.SoldeReport = this.SoldeReport;
+			string[] names = { "IdLigneInventaire", "IdInventaire", "IdTypeProduit", "IdProduit", "SoldePrec", "Achete", "Vendu", "Perdu", "SoldeReport" };
+			foreach (string name in names)
+			{
+				this.OnPropertyChanging(name);
+				this.OnPropertyChanged(name);
+			}
 		}
 
 		protected virtual void OnPropertyChanged(string propertyName)
