@@ -324,13 +324,13 @@ namespace CaldaRix.FluentModel {
           {
             ProduitPrixVente prixVente = OutilDB<CaldaRixEntitiesModel>.ExecQuerySingleOrDefault<ProduitPrixVente>(
                                           OutilDB<CaldaRixEntitiesModel>.GetAll<ProduitPrixVente>(contexte)
-                                          .Where(pv => pv.IdProduit.Equals(this.ProduitID) && pv.PeriodeDebut <= this.Vente.Date && pv.PeriodeFin >= this.Vente.Date));
+                                          .Where(pv => pv.IdProduit.Equals(this.ProduitID) && pv.PeriodeDebut <= this.Vente.Date && pv.PeriodeFin > this.Vente.Date));
 
             if (prixVente != null)
             {
               ProduitTauxTva tauxTVA = OutilDB<CaldaRixEntitiesModel>.ExecQuerySingleOrDefault<ProduitTauxTva>(
                                         OutilDB<CaldaRixEntitiesModel>.GetAll<ProduitTauxTva>(contexte)
-                                        .Where(tv => tv.IdProduit.Equals(this.ProduitID) && tv.DebutPeriode <= this.Vente.Date && tv.FinPeriode >= this.Vente.Date));
+                                        .Where(tv => tv.IdProduit.Equals(this.ProduitID) && tv.DebutPeriode <= this.Vente.Date && tv.FinPeriode > this.Vente.Date));
 
               if (tauxTVA != null)
               {
