@@ -128,9 +128,9 @@ public virtual CaldaRix.FluentModel.TauxTva TauxTVA
         // as a change.
         if ((object)OpenAccessEnhancedGet_tauxTVA(this) != (object)value)
         {
-            this.OnPropertyChanging("TauxTva");
+            this.OnPropertyChanging("TauxTVA");
             OpenAccessEnhancedSet_tauxTVA(this, value);
-            this.OnPropertyChanged("TauxTva");
+            this.OnPropertyChanged("TauxTVA");
         }
     }
 }
