@@ -7,7 +7,7 @@ namespace CaldaRix.FluentModel
     /// <summary>
     /// VAT rate entity; each setter notifies only when the new value differs from the stored one.
     /// </summary>
-    public class TauxTva : EntitiesModelBaseClass, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
+    public partial class TauxTva : EntitiesModelBaseClass, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
     {
         private int _idTauxTVA;
         private string _texte_taux_tva;
