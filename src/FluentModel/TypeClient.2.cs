@@ -7,7 +7,7 @@ using Telerik.OpenAccess.Metadata;
 
 namespace CaldaRix.FluentModel
 {
-    public class TypeClient : EntitiesModelBaseClass, INotifyPropertyChanging, INotifyPropertyChanged
+    public partial class TypeClient : EntitiesModelBaseClass, INotifyPropertyChanging, INotifyPropertyChanged
     {
         private int _idTypeClient;
         private string _intitule;
