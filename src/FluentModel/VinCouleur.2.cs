@@ -8,7 +8,7 @@ namespace CaldaRix.FluentModel
     /// <summary>
     /// VinCouleur c'est la couleur du vin
     /// </summary>
-    public class VinCouleur : EntitiesModelBaseClass, INotifyPropertyChanging, INotifyPropertyChanged
+    public partial class VinCouleur : EntitiesModelBaseClass, INotifyPropertyChanging, INotifyPropertyChanged
     {
         /// <summary>
         /// gets or sets the idCouleur
