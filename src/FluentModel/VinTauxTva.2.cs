@@ -131,9 +131,9 @@ namespace CaldaRix.FluentModel
                 // As with Vin, the comparison can cause the related rate to be loaded first.
                 if (OpenAccessEnhancedGet_tauxTVA(this) != value)
                 {
-                    this.OnPropertyChanging("TauxTva");
+                    this.OnPropertyChanging("TauxTVA");
                     OpenAccessEnhancedSet_tauxTVA(this, value);
-                    this.OnPropertyChanged("TauxTva");
+                    this.OnPropertyChanged("TauxTVA");
                 }
             }
         }
