@@ -50,7 +50,9 @@ namespace CaldaRix.Vente
                 lListeDetail.Add(new StatVenteComptoirDetail { Taux = 0.21, MontantTVAC = 0M });
 
                 // Only sales with no invoice at all are counted.
-                IQueryable<LigneVente> lQuery = OutilDB<CaldaRixEntitiesModel>.GetAll<LigneVente>(db).Where(x => x.Vente.Date >= dateDebut.SelectedDate && x.Vente.Date <= dateFin.SelectedDate.Date && x.Vente.Factures.Count == 0).OrderBy(x => x.Vente.Date);
+                DateTime lDebutPeriode = dateDebut.SelectedDate.Date;
+                DateTime lFinPeriodeExclue = dateFin.SelectedDate.Date.AddDays(1);
+                IQueryable<LigneVente> lQuery = OutilDB<CaldaRixEntitiesModel>.GetAll<LigneVente>(db).Where(x => x.Vente.Date >= lDebutPeriode && x.Vente.Date < lFinPeriodeExclue && x.Vente.Factures.Count == 0).OrderBy(x => x.Vente.Date);
 
                 // A line with missing data adds an error and is skipped, so the loop still runs to
                 // the end and every problem is listed in one message box.
