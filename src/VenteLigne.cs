@@ -203,15 +203,15 @@ namespace CaldaRix
                 }
 
                 //RG55
-                _PUTVACAffichage = PUTVAC;
+                _PUTVACAffichage = PUTVACBoite;
                 if (!string.IsNullOrWhiteSpace(_PUTVACAffichage))
                 {
                     _PUTVACAffichage = _PUTVACAffichage + Environment.NewLine;
-                    _PUTVACAffichage = _PUTVACAffichage + PUTVACBoite;
+                    _PUTVACAffichage = _PUTVACAffichage + PUTVAC;
                 }
                 else
                 {
-                    _PUTVACAffichage = PUTVACBoite;
+                    _PUTVACAffichage = PUTVAC;
                 }
 
                 _TauxTVA = TVA.TauxTVA.Valeur_taux_tva;

@@ -52,7 +52,7 @@ namespace CaldaRix.Tests
             string nl = Environment.NewLine;
             Assert.Contains(PO2024.NomStand2 + nl + nl, texte);
             Assert.Contains("VinID = 2576" + nl + "PO 2576", texte);
-            Assert.Contains("Prix barré:" + nl + 12.0.ToString("C") + nl + 10.8.ToString("C") + nl + "Prix PO: " + nl + 10.8.ToString("C") + nl + 9.72.ToString("C"), texte);
+            Assert.Contains("Prix barré:" + nl + 10.8.ToString("C") + nl + 12.0.ToString("C") + nl + "Prix PO: " + nl + 9.72.ToString("C") + nl + 10.8.ToString("C"), texte);
             Assert.Contains("ProduitID = 290" + nl + "PO 100290" + nl + "Prix barré = " + 12.1.ToString("C") + nl + "Prix PO = " + 10.89.ToString("C"), texte);
             Assert.Contains(PO2024.NomStand12, texte);
         }
