@@ -30,6 +30,7 @@ namespace CaldaRix.VinAchat
             InitializeComponent();
             _ID = IDAchat;
             _Mode = Mode;
+            _Liste = new List<DTOGrille>();
         }
 
         private void FenVinAchat_Load(object sender, EventArgs e)
@@ -128,8 +129,8 @@ namespace CaldaRix.VinAchat
             {
                 erreurs.AddError("Veuillez sélectionner un vin.");
             }
-            var quantite = int.Parse(txtVinQuantite.Text);
-            if (quantite <= 0)
+            int quantite;
+            if (!int.TryParse(txtVinQuantite.Text, out quantite) || quantite <= 0)
             {
                 erreurs.AddError("La quantité est incorrecte.");
             }
