@@ -9,7 +9,7 @@ using Xunit;
 
 namespace CaldaRix.Tests
 {
-    /// <summary>Jobs 17 and 18: searching and entering wine purchases.</summary>
+    /// <summary>Searching and entering wine purchases.</summary>
     public class AchatTests
     {
         /// <summary>Types the wine's name in the quick search of the form's ucSelectionVin, which selects the only match.</summary>

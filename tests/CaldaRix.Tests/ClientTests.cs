@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CaldaRix.Tests
 {
-    /// <summary>Jobs 3 and 4: searching clients, creating and editing one.</summary>
+    /// <summary>Searching clients, creating and editing one.</summary>
     public class ClientTests
     {
         private static string[] Recherche(FenClientRecherche fen, string texte)

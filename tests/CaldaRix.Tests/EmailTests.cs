@@ -11,7 +11,7 @@ using Xunit;
 namespace CaldaRix.Tests
 {
     /// <summary>
-    /// Jobs 8, 12 and 16: e-mails sent through the Mailgun stand-in that tests/run.sh starts
+    /// E-mails sent through the Mailgun stand-in that tests/run.sh starts
     /// (MAILGUN_URL), read back from the folder where it keeps them (MAILGUN_DIR).
     /// </summary>
     public class EmailTests

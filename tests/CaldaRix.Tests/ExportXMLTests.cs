@@ -8,7 +8,7 @@ using Xunit;
 
 namespace CaldaRix.Tests
 {
-    /// <summary>Job 26: every table serialised into one XML file.</summary>
+    /// <summary>Every table serialised into one XML file.</summary>
     public class ExportXMLTests
     {
         [Fact]

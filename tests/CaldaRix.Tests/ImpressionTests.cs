@@ -11,7 +11,7 @@ using Xunit;
 
 namespace CaldaRix.Tests
 {
-    /// <summary>Jobs 8, 10, 13 and 15: order forms printed and mailed as PDF, the récapitulatif, the counter sales report.</summary>
+    /// <summary>Order forms printed and mailed as PDF, the récapitulatif, the counter sales report.</summary>
     public class ImpressionTests
     {
         /// <summary>A sale of a client: 7 bottles of a wine (one box of 6 at 9, one bottle at 10) and 2 of a product at 10 excl. 21 % VAT.</summary>

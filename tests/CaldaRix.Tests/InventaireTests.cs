@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CaldaRix.Tests
 {
-    /// <summary>Jobs 20 to 23: stock count entry, and the hidden inventory buttons of the main window.</summary>
+    /// <summary>Stock count entry, and the hidden inventory buttons of the main window.</summary>
     public class InventaireTests
     {
         [Fact]

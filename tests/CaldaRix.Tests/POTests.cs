@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CaldaRix.Tests
 {
-    /// <summary>Jobs 14, 24 and 25: the PO2024 stands' sales statistics, prices and horeca price list.</summary>
+    /// <summary>The PO2024 stands' sales statistics, prices and horeca price list.</summary>
     public class POTests
     {
         /// <summary>The quantity sold shown on the stand's tab (named nomStand) for the item named nom.</summary>

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace CaldaRix.Tests
 {
-    /// <summary>Job 2: the application parameters (database server).</summary>
+    /// <summary>The application parameters (database server).</summary>
     public class ParametresTests
     {
         [Fact]

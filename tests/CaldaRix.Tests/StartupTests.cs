@@ -13,7 +13,7 @@ using Xunit;
 
 namespace CaldaRix.Tests
 {
-    /// <summary>Job 1: the program's start, and each menu item and visible button of the main window.</summary>
+    /// <summary>The program's start, and each menu item and visible button of the main window.</summary>
     public class StartupTests
     {
         [Fact]

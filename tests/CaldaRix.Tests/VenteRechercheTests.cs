@@ -10,7 +10,7 @@ using Xunit;
 
 namespace CaldaRix.Tests
 {
-    /// <summary>Jobs 9, 11 and 5: the sale search and Modifier, take-away quantities, the client's history.</summary>
+    /// <summary>The sale search and Modifier, take-away quantities, the client's history.</summary>
     public class VenteRechercheTests
     {
         /// <summary>The texts a grid shows in a row, column by column.</summary>
@@ -64,7 +64,7 @@ namespace CaldaRix.Tests
             Assert.Equal(new[] { "La vente n'est pas dans le trimestre courant. Elle ne peut pas être modifiée." }, Ui.Messages);
         }
 
-        /// <summary>Job 11: "Produits emportés": Rien emporté, Tout emporté, one line edited, saved.</summary>
+        /// <summary>"Produits emportés": Rien emporté, Tout emporté, one line edited, saved.</summary>
         [Fact]
         public void QuantitesEmportees()
         {
@@ -93,7 +93,7 @@ namespace CaldaRix.Tests
                 Assert.Equal(new int?[] { 2, 0 }, new[] { vinA, vinB }.Select(id => ctx.GetAll<LigneVente>().Single(l => l.IdVente == vente.IdVente && l.ProduitID == id).QteALivrer));
         }
 
-        /// <summary>Job 5: Historique in the client search and in a sale: the client's sales newest first, each with its lines.</summary>
+        /// <summary>Historique in the client search and in a sale: the client's sales newest first, each with its lines.</summary>
         [Fact]
         public void HistoriqueDuClient()
         {

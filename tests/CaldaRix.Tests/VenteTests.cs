@@ -8,7 +8,7 @@ using Xunit;
 
 namespace CaldaRix.Tests
 {
-    /// <summary>Jobs 6, 7 and 8: a new sale in FenVente, its PO stand lists (F2) and its closing with payments (F3); the sale's checks.</summary>
+    /// <summary>A new sale in FenVente, its PO stand lists (F2) and its closing with payments (F3); the sale's checks.</summary>
     public class VenteTests
     {
         private static T F<T>(object fen, string nom) => Ui.Field<T>(fen, nom);
@@ -183,7 +183,7 @@ namespace CaldaRix.Tests
             Assert.Equal(new[] { "Tarification incomplète pour ce vin (aucun prix de vente)" }, Ui.Messages);
         }
 
-        /// <summary>Job 7: the PO stand lists (F2), priced with the sale's discount; OK merges, 0 removes.</summary>
+        /// <summary>The PO stand lists (F2), priced with the sale's discount; OK merges, 0 removes.</summary>
         [Fact]
         public void ListesPOFusionneesDansLaVente()
         {
@@ -225,7 +225,7 @@ namespace CaldaRix.Tests
             Assert.Equal(((caisse * 6 + bouteille + 2 * prixProduit) * 0.9).ToString("C"), total);
         }
 
-        /// <summary>Job 8: closing (F3) with payments: partly paid with one mode, then the balance by another.</summary>
+        /// <summary>Closing (F3) with payments: partly paid with one mode, then the balance by another.</summary>
         [Fact]
         public void ClotureAvecPaiements()
         {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace CaldaRix.Tests
 {
-    /// <summary>Job 19: a wine's prices in the wine search, and its copy with a new vintage.</summary>
+    /// <summary>A wine's prices in the wine search, and its copy with a new vintage.</summary>
     public class VinTests
     {
         [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace CaldaRix.Tests
 {
-    /// <summary>Job 13: products still to deliver between two dates, and their export to Excel.</summary>
+    /// <summary>Products still to deliver between two dates, and their export to Excel.</summary>
     public class VinsALivrerTests
     {
         /// <summary>
