@@ -243,7 +243,7 @@ namespace CaldaRix
                     // subtracting 100000, so 100042 reads product 42.
                     if (IdVin < 100000)
                     {
-                        lVenteLigne.TypeProduitID = 1;
+                        lVenteLigne.TypeProduitID = (int)ValtaRexTypeProduit.Vin;
                         FluentModel.Vin lVin = OutilDB<CaldaRixEntitiesModel>.ExecQuerySingleOrDefault(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Vin>(lModel).Where(v => v.IdVin.Equals(IdVin)));
                         // An unknown ID writes nothing at all, not even its ID.
                         if (lVin != null)
@@ -268,7 +268,7 @@ namespace CaldaRix
                     else
                     {
                         int IdProduit = IdVin - 100000;
-                        lVenteLigne.TypeProduitID = 2;
+                        lVenteLigne.TypeProduitID = (int)ValtaRexTypeProduit.AutreProduit;
                         Produit lProduit = OutilDB<CaldaRixEntitiesModel>.ExecQuerySingleOrDefault(OutilDB<CaldaRixEntitiesModel>.GetAll<Produit>(lModel).Where(x => x.IdProduit.Equals(IdProduit)));
                         if (lProduit != null)
                         {
@@ -322,7 +322,7 @@ namespace CaldaRix
                 // Only wine lines (type 1) of the previous inventory that show some movement or
                 // balance are carried. The counted balance SoldeReport becomes the opening balance
                 // SoldePrec: a wine closed at 24 opens the year at 24.
-                foreach (LigneInventaire lLigneInventairePreced in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<LigneInventaire>(lModel).Where(x => x.IdInventaire.Equals(lInventairePrecedentID) && (x.Achete > 0 || x.Perdu > 0 || x.SoldePrec > 0 || x.SoldeReport > 0 || x.Vendu > 0) && x.IdTypeProduit == 1)))
+                foreach (LigneInventaire lLigneInventairePreced in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<LigneInventaire>(lModel).Where(x => x.IdInventaire.Equals(lInventairePrecedentID) && (x.Achete > 0 || x.Perdu > 0 || x.SoldePrec > 0 || x.SoldeReport > 0 || x.Vendu > 0) && x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin)))
                 {
                     LigneInventaire lNewLigneInventaire = new LigneInventaire();
                     lNewLigneInventaire.IdInventaire = lInventaireActuelID;
@@ -343,41 +343,41 @@ namespace CaldaRix
                     // SingleOrDefault throws if two lines share a wine. The loops add a line only
                     // when none matches, so this holds as long as the carried-forward lines have
                     // at most one line per wine.
-                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == 1 && x.IdProduit == lVinAchat.IdVin).SingleOrDefault();
+                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin && x.IdProduit == lVinAchat.IdVin).SingleOrDefault();
                     if (lLigneInventaire == null)
                     {
                         lLigneInventaire = new LigneInventaire();
                         lLigneInventaire.IdInventaire = lInventaireActuelID;
                         lLigneInventaire.IdProduit = lVinAchat.IdVin;
-                        lLigneInventaire.IdTypeProduit = 1;
+                        lLigneInventaire.IdTypeProduit = (int)ValtaRexTypeProduit.Vin;
                         lNouvellesLignesInventaire.Add(lLigneInventaire);
                     }
                     lLigneInventaire.Achete += lVinAchat.Quantite;
                 }
                 // Sales are dated by their parent sale, and only invoiced quantities
                 // (QuantiteFacturee) of wines count.
-                foreach (LigneVente lLigneVente in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<LigneVente>(lModel).Where(x => x.Vente.Date.Date >= lDateDebut.Date && x.Vente.Date.Date <= lDateFint.Date && x.IdTypeProduit == 1)))
+                foreach (LigneVente lLigneVente in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<LigneVente>(lModel).Where(x => x.Vente.Date.Date >= lDateDebut.Date && x.Vente.Date.Date <= lDateFint.Date && x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin)))
                 {
-                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == 1 && x.IdProduit == lLigneVente.ProduitID).SingleOrDefault();
+                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin && x.IdProduit == lLigneVente.ProduitID).SingleOrDefault();
                     if (lLigneInventaire == null)
                     {
                         lLigneInventaire = new LigneInventaire();
                         lLigneInventaire.IdInventaire = lInventaireActuelID;
                         lLigneInventaire.IdProduit = lLigneVente.ProduitID;
-                        lLigneInventaire.IdTypeProduit = 1;
+                        lLigneInventaire.IdTypeProduit = (int)ValtaRexTypeProduit.Vin;
                         lNouvellesLignesInventaire.Add(lLigneInventaire);
                     }
                     lLigneInventaire.Vendu += lLigneVente.QuantiteFacturee;
                 }
-                foreach (LignePerte lLignePerte in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<LignePerte>(lModel).Where(x => x.Date.Date >= lDateDebut.Date && x.Date.Date <= lDateFint.Date && x.IdTypeProduit == 1)))
+                foreach (LignePerte lLignePerte in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<LignePerte>(lModel).Where(x => x.Date.Date >= lDateDebut.Date && x.Date.Date <= lDateFint.Date && x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin)))
                 {
-                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == 1 && x.IdProduit == lLignePerte.IdProduit).SingleOrDefault();
+                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin && x.IdProduit == lLignePerte.IdProduit).SingleOrDefault();
                     if (lLigneInventaire == null)
                     {
                         lLigneInventaire = new LigneInventaire();
                         lLigneInventaire.IdInventaire = lInventaireActuelID;
                         lLigneInventaire.IdProduit = lLignePerte.IdProduit;
-                        lLigneInventaire.IdTypeProduit = 1;
+                        lLigneInventaire.IdTypeProduit = (int)ValtaRexTypeProduit.Vin;
                         lNouvellesLignesInventaire.Add(lLigneInventaire);
                     }
                     lLigneInventaire.Perdu += lLignePerte.Quantite;
@@ -387,13 +387,13 @@ namespace CaldaRix
                 // forward as SoldePrec.
                 foreach (InventaireEncodage lInventaireEncodage in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<InventaireEncodage>(lModel).Where(x => x.InventaireID == lInventaireActuelID)))
                 {
-                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == 1 && x.IdProduit == lInventaireEncodage.VinID).SingleOrDefault();
+                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin && x.IdProduit == lInventaireEncodage.VinID).SingleOrDefault();
                     if (lLigneInventaire == null)
                     {
                         lLigneInventaire = new LigneInventaire();
                         lLigneInventaire.IdInventaire = lInventaireActuelID;
                         lLigneInventaire.IdProduit = lInventaireEncodage.VinID;
-                        lLigneInventaire.IdTypeProduit = 1;
+                        lLigneInventaire.IdTypeProduit = (int)ValtaRexTypeProduit.Vin;
                         lNouvellesLignesInventaire.Add(lLigneInventaire);
                     }
                     lLigneInventaire.SoldeReport += lInventaireEncodage.Comptage;
@@ -436,7 +436,7 @@ namespace CaldaRix
                     return;
                 }
 
-                foreach (LigneInventaire lLigneInventairePreced in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<LigneInventaire>(lModel).Where(x => x.IdInventaire.Equals(lInventairePrecedentID) && (x.Achete > 0 || x.Perdu > 0 || x.SoldePrec > 0 || x.SoldeReport > 0 || x.Vendu > 0) && x.IdTypeProduit == 1)))
+                foreach (LigneInventaire lLigneInventairePreced in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<LigneInventaire>(lModel).Where(x => x.IdInventaire.Equals(lInventairePrecedentID) && (x.Achete > 0 || x.Perdu > 0 || x.SoldePrec > 0 || x.SoldeReport > 0 || x.Vendu > 0) && x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin)))
                 {
                     LigneInventaire lNewLigneInventaire = new LigneInventaire();
                     lNewLigneInventaire.IdInventaire = lInventaireActuelID;
@@ -452,52 +452,52 @@ namespace CaldaRix
                 DateTime lDateFint = new DateTime(lInventaire.Exercice, 12, 31);
                 foreach (FluentModel.VinAchat lVinAchat in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.VinAchat>(lModel).Where(x => x.Date.Date >= lDateDebut.Date && x.Date.Date <= lDateFint.Date)))
                 {
-                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == 1 && x.IdProduit == lVinAchat.IdVin).SingleOrDefault();
+                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin && x.IdProduit == lVinAchat.IdVin).SingleOrDefault();
                     if (lLigneInventaire == null)
                     {
                         lLigneInventaire = new LigneInventaire();
                         lLigneInventaire.IdInventaire = lInventaireActuelID;
                         lLigneInventaire.IdProduit = lVinAchat.IdVin;
-                        lLigneInventaire.IdTypeProduit = 1;
+                        lLigneInventaire.IdTypeProduit = (int)ValtaRexTypeProduit.Vin;
                         lNouvellesLignesInventaire.Add(lLigneInventaire);
                     }
                     lLigneInventaire.Achete += lVinAchat.Quantite;
                 }
-                foreach (LigneVente lLigneVente in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<LigneVente>(lModel).Where(x => x.Vente.Date.Date >= lDateDebut.Date && x.Vente.Date.Date <= lDateFint.Date && x.IdTypeProduit == 1)))
+                foreach (LigneVente lLigneVente in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<LigneVente>(lModel).Where(x => x.Vente.Date.Date >= lDateDebut.Date && x.Vente.Date.Date <= lDateFint.Date && x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin)))
                 {
-                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == 1 && x.IdProduit == lLigneVente.ProduitID).SingleOrDefault();
+                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin && x.IdProduit == lLigneVente.ProduitID).SingleOrDefault();
                     if (lLigneInventaire == null)
                     {
                         lLigneInventaire = new LigneInventaire();
                         lLigneInventaire.IdInventaire = lInventaireActuelID;
                         lLigneInventaire.IdProduit = lLigneVente.ProduitID;
-                        lLigneInventaire.IdTypeProduit = 1;
+                        lLigneInventaire.IdTypeProduit = (int)ValtaRexTypeProduit.Vin;
                         lNouvellesLignesInventaire.Add(lLigneInventaire);
                     }
                     lLigneInventaire.Vendu += lLigneVente.QuantiteFacturee;
                 }
-                foreach (LignePerte lLignePerte in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<LignePerte>(lModel).Where(x => x.Date.Date >= lDateDebut.Date && x.Date.Date <= lDateFint.Date && x.IdTypeProduit == 1)))
+                foreach (LignePerte lLignePerte in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<LignePerte>(lModel).Where(x => x.Date.Date >= lDateDebut.Date && x.Date.Date <= lDateFint.Date && x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin)))
                 {
-                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == 1 && x.IdProduit == lLignePerte.IdProduit).SingleOrDefault();
+                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin && x.IdProduit == lLignePerte.IdProduit).SingleOrDefault();
                     if (lLigneInventaire == null)
                     {
                         lLigneInventaire = new LigneInventaire();
                         lLigneInventaire.IdInventaire = lInventaireActuelID;
                         lLigneInventaire.IdProduit = lLignePerte.IdProduit;
-                        lLigneInventaire.IdTypeProduit = 1;
+                        lLigneInventaire.IdTypeProduit = (int)ValtaRexTypeProduit.Vin;
                         lNouvellesLignesInventaire.Add(lLigneInventaire);
                     }
                     lLigneInventaire.Perdu += lLignePerte.Quantite;
                 }
                 foreach (InventaireEncodage lInventaireEncodage in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<InventaireEncodage>(lModel).Where(x => x.InventaireID == lInventaireActuelID)))
                 {
-                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == 1 && x.IdProduit == lInventaireEncodage.VinID).SingleOrDefault();
+                    LigneInventaire lLigneInventaire = lNouvellesLignesInventaire.Where(x => x.IdTypeProduit == (int)ValtaRexTypeProduit.Vin && x.IdProduit == lInventaireEncodage.VinID).SingleOrDefault();
                     if (lLigneInventaire == null)
                     {
                         lLigneInventaire = new LigneInventaire();
                         lLigneInventaire.IdInventaire = lInventaireActuelID;
                         lLigneInventaire.IdProduit = lInventaireEncodage.VinID;
-                        lLigneInventaire.IdTypeProduit = 1;
+                        lLigneInventaire.IdTypeProduit = (int)ValtaRexTypeProduit.Vin;
                         lNouvellesLignesInventaire.Add(lLigneInventaire);
                     }
                     lLigneInventaire.SoldeReport += lInventaireEncodage.Comptage;

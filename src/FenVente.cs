@@ -347,7 +347,7 @@ namespace CaldaRix
             {
                 // TypeProduitID 1 marks a wine line and 2 an other-product line, as set by the two
                 // add handlers.
-                if (v.TypeProduitID == 1)
+                if (v.TypeProduitID == (int)ValtaRexTypeProduit.Vin)
                 {
                     //C'est un vin
                     restrictionsID.Add(v.ID);
@@ -381,7 +381,7 @@ namespace CaldaRix
             List<int> restrictionsID = new List<int>();
             foreach (VenteLigne v in _Composition)
             {
-                if (v.TypeProduitID == 2)
+                if (v.TypeProduitID == (int)ValtaRexTypeProduit.AutreProduit)
                 {
                     //C'est un produit
                     restrictionsID.Add(v.ID);
@@ -559,7 +559,7 @@ namespace CaldaRix
             if (Qté > 0)
             {
                 VenteLigne l = new VenteLigne();
-                l.TypeProduitID = 1;
+                l.TypeProduitID = (int)ValtaRexTypeProduit.Vin;
                 FluentModel.Vin v = (FluentModel.Vin)cmbFiltreVinSelectionVin.SelectedItem.DataBoundItem;
                 l.ID = v.IdVin;
                 l.Nom = v.NomComplet;
@@ -688,7 +688,7 @@ namespace CaldaRix
             if (Qté > 0)
             {
                 VenteLigne l = new VenteLigne();
-                l.TypeProduitID = 2;
+                l.TypeProduitID = (int)ValtaRexTypeProduit.AutreProduit;
                 Produit p = (Produit)cmbFiltreProduitSelectionProduit.SelectedItem.DataBoundItem;
                 l.ID = p.IdProduit;
                 l.Nom = p.IntituleProduit;

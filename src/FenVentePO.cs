@@ -234,7 +234,7 @@ namespace CaldaRix
                 // example 100042 gives product 42.
                 if (IdVin < 100000)
                 {
-                    lLigne.TypeProduitID = 1;
+                    lLigne.TypeProduitID = (int)ValtaRexTypeProduit.Vin;
                     FluentModel.Vin lVin = OutilDB<CaldaRixEntitiesModel>.ExecQuerySingleOrDefault(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Vin>(_Contexte).Where((FluentModel.Vin v) => v.IdVin.Equals(IdVin)));
                     // An ID with no matching record is skipped, so the tab shows fewer rows than
                     // its list.
@@ -262,7 +262,7 @@ namespace CaldaRix
                 else
                 {
                     int IdProduit = IdVin - 100000;
-                    lLigne.TypeProduitID = 2;
+                    lLigne.TypeProduitID = (int)ValtaRexTypeProduit.AutreProduit;
                     Produit lProduit = OutilDB<CaldaRixEntitiesModel>.ExecQuerySingleOrDefault(OutilDB<CaldaRixEntitiesModel>.GetAll<Produit>(_Contexte).Where((Produit x) => x.IdProduit.Equals(IdProduit)));
                     if (lProduit != null)
                     {

@@ -91,7 +91,7 @@ namespace CaldaRix
             IDictionary<int, ProduitALivrer> lDictVins = new Dictionary<int, ProduitALivrer>();
             foreach (LigneVente lLigne in _Contexte
                 .GetAll<LigneVente>()
-                .Where(x => x.QteALivrer.HasValue && x.QteALivrer.Value > 0 && x.IdTypeProduit.Equals(1) && x.Vente.Date.Date >= dateDebut.SelectedDate.Date && x.Vente.Date.Date <= dateFin.SelectedDate.Date.Date)
+                .Where(x => x.QteALivrer.HasValue && x.QteALivrer.Value > 0 && x.IdTypeProduit.Equals((int)ValtaRexTypeProduit.Vin) && x.Vente.Date.Date >= dateDebut.SelectedDate.Date && x.Vente.Date.Date <= dateFin.SelectedDate.Date.Date)
                 .ExecQueryList())
             {
                 if (!lDictVins.ContainsKey(lLigne.ProduitID))
@@ -133,7 +133,7 @@ namespace CaldaRix
             IDictionary<int, ProduitALivrer> lDictProduits = new Dictionary<int, ProduitALivrer>();
             foreach (LigneVente lLigne in _Contexte
                 .GetAll<LigneVente>()
-                .Where(x => x.QteALivrer.HasValue && x.QteALivrer.Value > 0 && x.IdTypeProduit.Equals(2) && x.Vente.Date.Date >= dateDebut.SelectedDate.Date && x.Vente.Date.Date <= dateFin.SelectedDate.Date.Date)
+                .Where(x => x.QteALivrer.HasValue && x.QteALivrer.Value > 0 && x.IdTypeProduit.Equals((int)ValtaRexTypeProduit.AutreProduit) && x.Vente.Date.Date >= dateDebut.SelectedDate.Date && x.Vente.Date.Date <= dateFin.SelectedDate.Date.Date)
                 .ExecQueryList())
             {
                 if (!lDictProduits.ContainsKey(lLigne.ProduitID))

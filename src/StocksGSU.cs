@@ -105,7 +105,7 @@ namespace CaldaRix
                     ligneProduit.Quantite = 0;
                     // Sums the billed quantity of every sale line for this wine whose sale falls
                     // on one of the three event days; with none, Quantite stays 0.
-                    foreach(var LigneVente in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.LigneVente>(_Contexte).Where(x => x.IdTypeProduit.Equals(1) && x.ProduitID.Equals(IdVin) && (x.Vente.Date.Equals(new DateTime(2023, 11, 11)) || x.Vente.Date.Equals(new DateTime(2023, 11, 12)) || x.Vente.Date.Equals(new DateTime(2023, 11, 13))))))
+                    foreach(var LigneVente in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.LigneVente>(_Contexte).Where(x => x.IdTypeProduit.Equals((int)ValtaRexTypeProduit.Vin) && x.ProduitID.Equals(IdVin) && (x.Vente.Date.Equals(new DateTime(2023, 11, 11)) || x.Vente.Date.Equals(new DateTime(2023, 11, 12)) || x.Vente.Date.Equals(new DateTime(2023, 11, 13))))))
                     {
                         ligneProduit.Quantite += LigneVente.QuantiteFacturee;
                     }
@@ -119,7 +119,7 @@ namespace CaldaRix
                     var Produit = OutilDB<CaldaRixEntitiesModel>.ExecQueryFirstOrDefault(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Produit>(_Contexte).Where(x => x.IdProduit.Equals(IdVin-100000)));
                     ligneProduit.Nom = Produit.IntituleProduit;
                     ligneProduit.Quantite = 0;
-                    foreach(var LigneVente in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.LigneVente>(_Contexte).Where(x => x.IdTypeProduit.Equals(2) && x.ProduitID.Equals(IdVin-100000) && (x.Vente.Date.Equals(new DateTime(2023, 11, 11)) || x.Vente.Date.Equals(new DateTime(2023, 11, 12)) || x.Vente.Date.Equals(new DateTime(2023, 11, 13))))))
+                    foreach(var LigneVente in OutilDB<CaldaRixEntitiesModel>.ExecQueryList(OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.LigneVente>(_Contexte).Where(x => x.IdTypeProduit.Equals((int)ValtaRexTypeProduit.AutreProduit) && x.ProduitID.Equals(IdVin-100000) && (x.Vente.Date.Equals(new DateTime(2023, 11, 11)) || x.Vente.Date.Equals(new DateTime(2023, 11, 12)) || x.Vente.Date.Equals(new DateTime(2023, 11, 13))))))
                     {
                         ligneProduit.Quantite += LigneVente.QuantiteFacturee;
                     }

@@ -133,7 +133,7 @@ namespace CaldaRix
 
             // Type 1 is handled as wine, sold by box and bottle; every other type is priced per
             // unit.
-            if (TypeProduitID == 1)
+            if (TypeProduitID == (int)ValtaRexTypeProduit.Vin)
             {
                 CalculQuantite();
                 _QuantiteAffichage = "";

@@ -283,7 +283,7 @@ namespace CaldaRix.FluentModel {
         {
           // Type 1 is wine, priced by case and bottle. Every other IdTypeProduit value is priced
           // per unit from ProduitPrixVente.
-          if (this.IdTypeProduit == 1) // VIN
+          if (this.IdTypeProduit == (int)ValtaRexTypeProduit.Vin)
           {
             VinPrixVente prixVente        = OutilDB<CaldaRixEntitiesModel>.ExecQuerySingleOrDefault<VinPrixVente>(
                                       OutilDB<CaldaRixEntitiesModel>.GetAll<VinPrixVente>(contexte)
@@ -360,7 +360,7 @@ namespace CaldaRix.FluentModel {
         // The result is empty when there is no context, price or rate.
         if (OpenAccessContextBase.GetContext(this) is CaldaRixEntitiesModel contexte)
         {
-          if (this.IdTypeProduit == 1) // VIN
+          if (this.IdTypeProduit == (int)ValtaRexTypeProduit.Vin)
           {
             VinPrixVente prixVente = OutilDB<CaldaRixEntitiesModel>.ExecQuerySingleOrDefault<VinPrixVente>(
                                       OutilDB<CaldaRixEntitiesModel>.GetAll<VinPrixVente>(contexte)
@@ -440,7 +440,7 @@ namespace CaldaRix.FluentModel {
         // including VAT.
         if (OpenAccessContextBase.GetContext(this) is CaldaRixEntitiesModel contexte)
         {
-          if (this.IdTypeProduit == 1) // VIN
+          if (this.IdTypeProduit == (int)ValtaRexTypeProduit.Vin)
           {
             VinPrixVente prixVente = OutilDB<CaldaRixEntitiesModel>.ExecQuerySingleOrDefault<VinPrixVente>(
                                       OutilDB<CaldaRixEntitiesModel>.GetAll<VinPrixVente>(contexte)
@@ -511,7 +511,7 @@ namespace CaldaRix.FluentModel {
       {
         string result = "";
 
-        if (IdTypeProduit == 1)
+        if (IdTypeProduit == (int)ValtaRexTypeProduit.Vin)
         {
           int qteBoites = 0; 
           int qteUnites = 0;
@@ -558,7 +558,7 @@ namespace CaldaRix.FluentModel {
 
         if (OpenAccessContextBase.GetContext(this) is CaldaRixEntitiesModel contexte)
         {
-          if (this.IdTypeProduit == 1) // VIN
+          if (this.IdTypeProduit == (int)ValtaRexTypeProduit.Vin)
           {
             Vin vin = OutilDB<CaldaRixEntitiesModel>.ExecQuerySingleOrDefault<Vin>(OutilDB<CaldaRixEntitiesModel>.GetAll<Vin>(contexte).Where(v => v.IdVin.Equals(this.ProduitID)));
 

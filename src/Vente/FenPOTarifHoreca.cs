@@ -95,7 +95,7 @@ namespace CaldaRix.Vente
         /// </summary>
         private void RechercheTarifHoreca(CaldaRixEntitiesModel contexte, int TypeProduitID, int ProduitID, DTOGrille lLigne)
         {
-            if (TypeProduitID == 1)
+            if (TypeProduitID == (int)ValtaRexTypeProduit.Vin)
             {
                 // A price is current when its period starts on or before today and ends after
                 // today. The end date is exclusive.

@@ -58,7 +58,7 @@ namespace CaldaRix.Vente
                 // the end and every problem is listed in one message box.
                 foreach (LigneVente lLigne in OutilDB<CaldaRixEntitiesModel>.ExecQueryList<LigneVente>(lQuery))
                 {
-                    if (lLigne.IdTypeProduit == 1) // vin
+                    if (lLigne.IdTypeProduit == (int)ValtaRexTypeProduit.Vin)
                     {
                         FluentModel.Vin lVin = OutilDB<CaldaRixEntitiesModel>.GetAll<FluentModel.Vin>(db).Where(x => x.IdVin.Equals(lLigne.ProduitID)).SingleOrDefault<FluentModel.Vin>();
                         if (lVin == null)
