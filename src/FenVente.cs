@@ -844,7 +844,7 @@ namespace CaldaRix
                 // stored is kept.
                 if (!_Vente.StatutFinancier.HasValue)
                 {
-                    _Vente.StatutFinancier = 10;
+                    _Vente.StatutFinancier = (byte)ValtaRexStatutPaiement.NonPayé;
                 }
                 try
                 {

@@ -143,7 +143,7 @@ namespace CaldaRix
             // may still exceed the remainder, which leaves change due.
             if (Montant > 0 && _TotalPaye < _Vente.MontantPaye)
             {
-                AjoutLignePaiement(1, Montant );
+                AjoutLignePaiement((int)ValtaRexModePaiement.Cash, Montant );
                 txtMontant.Clear();
             }
         }
@@ -189,7 +189,7 @@ namespace CaldaRix
             double Montant = Convert.ToDouble(txtMontant.Text.TextCurrencyToDecimal());
             if (Montant > 0 && _TotalPaye < _Vente.MontantPaye )
             {
-                AjoutLignePaiement(2, Montant);
+                AjoutLignePaiement((int)ValtaRexModePaiement.Bancontact, Montant);
                 txtMontant.Clear();
             }
         }
@@ -199,7 +199,7 @@ namespace CaldaRix
             double Montant = Convert.ToDouble(txtMontant.Text.TextCurrencyToDecimal());
             if (Montant > 0 && _TotalPaye < _Vente.MontantPaye )
             {
-                AjoutLignePaiement(3, Montant);
+                AjoutLignePaiement((int)ValtaRexModePaiement.Visa, Montant);
                 txtMontant.Clear();
             }
         }
@@ -244,24 +244,24 @@ namespace CaldaRix
             }
 
             // Status from the remainder rounded to cents, so a leftover like 0.0000001 from
-            // summing doubles still counts as paid: 40 when nothing is left (overpayment
-            // included), 10 when nothing was paid, 35 otherwise.
+            // summing doubles still counts as paid: Payé when nothing is left (overpayment
+            // included), NonPayé when nothing was paid, PartiellementPayé otherwise.
             if (Math.Round(_TotalResteAPayer, 2) <= 0)
             {
-                _Vente.StatutFinancier = 40;
+                _Vente.StatutFinancier = (byte)ValtaRexStatutPaiement.Payé;
             }
             else if (_TotalPaye == 0)
             {
-                _Vente.StatutFinancier = 10;
+                _Vente.StatutFinancier = (byte)ValtaRexStatutPaiement.NonPayé;
             }
             else
             {
-                _Vente.StatutFinancier = 35;
+                _Vente.StatutFinancier = (byte)ValtaRexStatutPaiement.PartiellementPayé;
             }
 
             if (chkGenererDocumentVente.Checked)
             {
-                _Vente.StatutDocument = 10;
+                _Vente.StatutDocument = (byte)ValtaRexStatutDocument.AGénérer;
             }
 
             try
