@@ -131,7 +131,7 @@ namespace CaldaRix
             txtVenteNote.Text = "";
             if ((DateTime.Now.Date == new DateTime(2024, 11, 9)) || DateTime.Now.Date == new DateTime(2024, 11, 10) || DateTime.Now.Date == new DateTime(2024, 11, 11))
             {
-                txtVenteReduction.Text = CaldaRixConversion.DecimalToText(Convert.ToDecimal(10));
+                txtVenteReduction.Text = CaldaRixConversion.DecimalToText(10m);
             }
 
         }

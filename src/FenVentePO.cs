@@ -249,7 +249,7 @@ namespace CaldaRix
                         // each quantity edit, so the grid total always includes it.
                         if (_Vente.Reduction.HasValue)
                         {
-                            lLigne.CalculLigne(AffichageSiQuantiteNulle: true, double.Parse(_Vente.Reduction.Value.ToString()));
+                            lLigne.CalculLigne(AffichageSiQuantiteNulle: true, _Vente.Reduction.Value);
                         }
                         else
                         {
@@ -273,7 +273,7 @@ namespace CaldaRix
                         lLigne.LastUpdate = DateTime.Now;
                         if (_Vente.Reduction.HasValue)
                         {
-                            lLigne.CalculLigne(AffichageSiQuantiteNulle: true, double.Parse(_Vente.Reduction.Value.ToString()));
+                            lLigne.CalculLigne(AffichageSiQuantiteNulle: true, _Vente.Reduction.Value);
                         }
                         else
                         {
@@ -353,7 +353,7 @@ namespace CaldaRix
                         VenteLigne lLigne = (VenteLigne)e.Row.DataBoundItem;
                         if (_Vente.Reduction.HasValue)
                         {
-                            lLigne.CalculLigne(AffichageSiQuantiteNulle: true, double.Parse(_Vente.Reduction.Value.ToString()));
+                            lLigne.CalculLigne(AffichageSiQuantiteNulle: true, _Vente.Reduction.Value);
                         }
                         else
                         {
