@@ -105,8 +105,8 @@ namespace CaldaRix
             this.Name = "FenStatsPO";
             this.RootElement.ApplyShapeToControl = true;
             this.Text = "Stats PO";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FenVentePO2015_FormClosing);
-            this.Load += new System.EventHandler(this.FenVentePO2015_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FenStatsPO_FormClosing);
+            this.Load += new System.EventHandler(this.FenStatsPO_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pvStands)).EndInit();
             this.pvStands.ResumeLayout(false);
             foreach (Telerik.WinControls.UI.RadGridView gv in grilles)

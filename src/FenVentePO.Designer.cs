@@ -132,7 +132,7 @@ namespace CaldaRix
             this.Name = "FenVentePO";
             this.RootElement.ApplyShapeToControl = true;
             this.Text = "PO 2024";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FenVentePO2015_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FenVentePO_FormClosing);
             this.Load += new System.EventHandler(this.OnLoad);
             ((System.ComponentModel.ISupportInitialize)(this.pvStands)).EndInit();
             this.pvStands.ResumeLayout(false);

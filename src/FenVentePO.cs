@@ -187,7 +187,7 @@ namespace CaldaRix
             pvStands.SelectedPage = pvStands.Pages[0];
         }
 
-        private void FenVentePO2015_FormClosing(object sender, FormClosingEventArgs e)
+        private void FenVentePO_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Runs on every close, OK or Cancel, so the window layout is saved either way.
             Properties.Settings.Default.FenVentePO2015 = WindowSettings.Record(Properties.Settings.Default.FenVentePO2015, this);

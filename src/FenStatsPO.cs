@@ -31,7 +31,7 @@ namespace CaldaRix
             Close();
         }
 
-        private void FenVentePO2015_Load(object sender, EventArgs e)
+        private void FenStatsPO_Load(object sender, EventArgs e)
         {
             InitialisationFenetre();
         }
@@ -46,7 +46,7 @@ namespace CaldaRix
             pvStands.SelectedPage = pvStands.Pages[0];
         }
 
-        private void FenVentePO2015_FormClosing(object sender, FormClosingEventArgs e)
+        private void FenStatsPO_FormClosing(object sender, FormClosingEventArgs e)
         {
             Properties.Settings.Default.FenVentePO2015 = WindowSettings.Record(Properties.Settings.Default.FenVentePO2015, this);
         }
