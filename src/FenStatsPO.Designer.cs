@@ -23,7 +23,7 @@ namespace CaldaRix
         #region Windows Form Designer generated code
 
         /// <summary>
-        /// The code is in StocksGSU.cs. The thirteen stand tabs are built alike by InitialiserStand.
+        /// The code is in FenStatsPO.cs. The thirteen stand tabs are built alike by InitialiserStand.
         /// </summary>
         private void InitializeComponent()
         {
