@@ -109,7 +109,7 @@ namespace Telerik.OpenAccess
         private static int saves;
         private int seen;
         private readonly Dictionary<Tuple<Type, object>, object> ids = new Dictionary<Tuple<Type, object>, object>();
-        private readonly Dictionary<object, State> tracked = new Dictionary<object, State>(RefEq.I);
+        private readonly Dictionary<object, State> tracked = new Dictionary<object, State>(RefEq.Instance);
         private readonly Dictionary<Type, IList> rows = new Dictionary<Type, IList>();
         private readonly List<object> added = new List<object>(), deleted = new List<object>();
 
@@ -169,7 +169,7 @@ namespace Telerik.OpenAccess
             var m = MapOf(entity);
             State s;
             tracked.TryGetValue(entity, out s);
-            var key = s != null ? s.Cols[m.Cols.IndexOf(m.Key)] : m.Key.F.Get(entity);
+            var key = s != null ? s.Cols[m.Cols.IndexOf(m.Key)] : m.Key.Access.Get(entity);
             Run(c =>
             {
                 using (var cmd = Command(c, null, Select(m) + " WHERE " + Q(m.Key.Name) + " = @p0", new[] { key }))
@@ -190,10 +190,10 @@ namespace Telerik.OpenAccess
         {
             // New objects: those added, and those reached from a tracked or new object through a
             // reference or a collection; for the latter, remember the collection's owner.
-            var gone = new HashSet<object>(deleted, RefEq.I);
+            var gone = new HashSet<object>(deleted, RefEq.Instance);
             var news = new List<object>();
-            var isNew = new HashSet<object>(RefEq.I);
-            var owners = new Dictionary<object, List<KeyValuePair<Rel, object>>>(RefEq.I);
+            var isNew = new HashSet<object>(RefEq.Instance);
+            var owners = new Dictionary<object, List<KeyValuePair<Rel, object>>>(RefEq.Instance);
             var todo = new Queue<object>(tracked.Keys.Where(o => !gone.Contains(o)));
             Action<object> visit = o =>
             {
@@ -210,9 +210,9 @@ namespace Telerik.OpenAccess
             {
                 var o = todo.Dequeue();
                 var m = MapOf(o);
-                foreach (var r in m.Refs) visit(r.F.Get(o));
+                foreach (var r in m.Refs) visit(r.Access.Get(o));
                 foreach (var r in m.Lists)
-                    foreach (var child in (IList)r.F.Get(o) ?? new object[0])
+                    foreach (var child in (IList)r.Access.Get(o) ?? new object[0])
                     {
                         visit(child);
                         if (!isNew.Contains(child)) continue;
@@ -232,7 +232,7 @@ namespace Telerik.OpenAccess
                     using (var tx = c.BeginTransaction())
                     {
                         // Inserts, parents before children, so that each child gets its parent's key.
-                        var done = new HashSet<object>(RefEq.I);
+                        var done = new HashSet<object>(RefEq.Instance);
                         var pending = new List<object>(news);
                         while (pending.Count > 0)
                         {
@@ -270,7 +270,7 @@ namespace Telerik.OpenAccess
             catch
             {
                 // Nothing was stored: new objects get their unsaved keys back.
-                foreach (var kv in generated) MapOf(kv.Key).Key.F.Set(kv.Key, kv.Value);
+                foreach (var kv in generated) MapOf(kv.Key).Key.Access.Set(kv.Key, kv.Value);
                 throw;
             }
 
@@ -291,7 +291,7 @@ namespace Telerik.OpenAccess
             foreach (var o in news)
                 foreach (var r in MapOf(o).Refs)
                 {
-                    var p = r.F.Get(o);
+                    var p = r.Access.Get(o);
                     if (p == null) continue;
                     foreach (var l in MapOf(p).Lists.Where(l => l.Fk == r.Fk))
                     {
@@ -304,10 +304,10 @@ namespace Telerik.OpenAccess
                 var m = MapOf(d);
                 foreach (var r in m.InLists)
                 {
-                    var p = Find(r.Parent, r.Fk.F.Get(d));
-                    if (p != null) ((IList)r.F.Get(p))?.Remove(d);
+                    var p = Find(r.Parent, r.Fk.Access.Get(d));
+                    if (p != null) ((IList)r.Access.Get(p))?.Remove(d);
                 }
-                ids.Remove(Id(m, Model.K(tracked[d].Cols[m.Cols.IndexOf(m.Key)])));
+                ids.Remove(Id(m, Model.NormalKey(tracked[d].Cols[m.Cols.IndexOf(m.Key)])));
                 tracked.Remove(d);
                 if (loaded) rows[m.Type].Remove(d);
             }
@@ -364,7 +364,7 @@ namespace Telerik.OpenAccess
                         int k = m.Cols.IndexOf(m.Key);
                         while (r.Read())
                         {
-                            var id = Id(m, Model.K(r.GetValue(k)));
+                            var id = Id(m, Model.NormalKey(r.GetValue(k)));
                             object o;
                             if (ids.TryGetValue(id, out o)) { if (!loaded) known.Add(o); }
                             else if (!read.TryGetValue(id, out o))
@@ -382,10 +382,10 @@ namespace Telerik.OpenAccess
             foreach (var o in read.Values)
             {
                 var m = MapOf(o);
-                foreach (var r in m.Refs) r.F.Set(o, Find(r.Parent, r.Fk.F.Get(o)));
+                foreach (var r in m.Refs) r.Access.Set(o, Find(r.Parent, r.Fk.Access.Get(o)));
                 foreach (var r in m.InLists)
                 {
-                    var p = Find(r.Parent, r.Fk.F.Get(o));
+                    var p = Find(r.Parent, r.Fk.Access.Get(o));
                     if (p != null) ListOf(p, r).Add(o);
                 }
             }
@@ -393,10 +393,10 @@ namespace Telerik.OpenAccess
             foreach (var o in known)
             {
                 var m = MapOf(o);
-                foreach (var r in m.Refs.Where(r => r.F.Get(o) == null)) r.F.Set(o, Find(r.Parent, r.Fk.F.Get(o)));
+                foreach (var r in m.Refs.Where(r => r.Access.Get(o) == null)) r.Access.Set(o, Find(r.Parent, r.Fk.Access.Get(o)));
                 foreach (var r in m.InLists)
                 {
-                    var p = Find(r.Parent, r.Fk.F.Get(o));
+                    var p = Find(r.Parent, r.Fk.Access.Get(o));
                     if (p != null && !ListOf(p, r).Contains(o)) ListOf(p, r).Add(o);
                 }
             }
@@ -407,7 +407,7 @@ namespace Telerik.OpenAccess
 
         private static void Fill(Map m, object o, IDataRecord r)
         {
-            for (int i = 0; i < m.Cols.Count; i++) m.Cols[i].F.Set(o, Model.Conv(r.GetValue(i), m.Cols[i].F.Type));
+            for (int i = 0; i < m.Cols.Count; i++) m.Cols[i].Access.Set(o, Model.ToFieldType(r.GetValue(i), m.Cols[i].Access.Type));
         }
 
         // ---- saving ----
@@ -415,7 +415,7 @@ namespace Telerik.OpenAccess
         private IEnumerable<object> Dependencies(object o, Dictionary<object, List<KeyValuePair<Rel, object>>> owners)
         {
             List<KeyValuePair<Rel, object>> list;
-            var refs = MapOf(o).Refs.Select(r => r.F.Get(o)).Where(p => p != null);
+            var refs = MapOf(o).Refs.Select(r => r.Access.Get(o)).Where(p => p != null);
             return owners.TryGetValue(o, out list) ? refs.Concat(list.Select(kv => kv.Value)) : refs;
         }
 
@@ -428,43 +428,43 @@ namespace Telerik.OpenAccess
             if (s == null && owners.TryGetValue(o, out list))
                 foreach (var kv in list)
                 {
-                    kv.Key.Fk.F.Set(o, Model.Conv(kv.Key.Parent.Key.F.Get(kv.Value), kv.Key.Fk.F.Type));
-                    foreach (var r in m.Refs.Where(r => r.Fk == kv.Key.Fk && r.F.Get(o) == null)) r.F.Set(o, kv.Value);
+                    kv.Key.Fk.Access.Set(o, Model.ToFieldType(kv.Key.Parent.Key.Access.Get(kv.Value), kv.Key.Fk.Access.Type));
+                    foreach (var r in m.Refs.Where(r => r.Fk == kv.Key.Fk && r.Access.Get(o) == null)) r.Access.Set(o, kv.Value);
                 }
             for (int i = 0; i < m.Refs.Count; i++)
             {
                 var r = m.Refs[i];
-                var p = r.F.Get(o);
+                var p = r.Access.Get(o);
                 if (p != null && (s == null || !ReferenceEquals(p, s.Refs[i])))
-                    r.Fk.F.Set(o, Model.Conv(r.Parent.Key.F.Get(p), r.Fk.F.Type));
+                    r.Fk.Access.Set(o, Model.ToFieldType(r.Parent.Key.Access.Get(p), r.Fk.Access.Type));
             }
         }
 
         private void Insert(MySqlConnection c, MySqlTransaction tx, object o, List<KeyValuePair<object, object>> generated)
         {
             var m = MapOf(o);
-            var key = m.Key.F.Get(o);
-            bool generate = m.AutoInc || Equals(Model.K(key), 0L);
+            var key = m.Key.Access.Get(o);
+            bool generate = m.AutoInc || Equals(Model.NormalKey(key), 0L);
             var cols = m.Cols.Where(x => !(generate && x == m.Key)).ToList();
             var sql = "INSERT INTO " + Q(m.Table) + " (" + Columns(cols) + ") VALUES (" + string.Join(", ", cols.Select((x, i) => "@p" + i)) + ")";
-            using (var cmd = Command(c, tx, sql, cols.Select(x => x.F.Get(o))))
+            using (var cmd = Command(c, tx, sql, cols.Select(x => x.Access.Get(o))))
             {
                 cmd.ExecuteNonQuery();
                 if (!generate) return;
                 generated.Add(new KeyValuePair<object, object>(o, key));
-                m.Key.F.Set(o, Model.Conv(cmd.LastInsertedId, m.Key.F.Type));
+                m.Key.Access.Set(o, Model.ToFieldType(cmd.LastInsertedId, m.Key.Access.Type));
             }
         }
 
         private bool Update(MySqlConnection c, MySqlTransaction tx, object o, State s)
         {
             var m = s.M;
-            var changed = Enumerable.Range(0, m.Cols.Count).Where(i => !Equals(m.Cols[i].F.Get(o), s.Cols[i])).ToList();
+            var changed = Enumerable.Range(0, m.Cols.Count).Where(i => !Equals(m.Cols[i].Access.Get(o), s.Cols[i])).ToList();
             if (changed.Count == 0) return false;
             var key = s.Cols[m.Cols.IndexOf(m.Key)];
             var sql = "UPDATE " + Q(m.Table) + " SET " + string.Join(", ", changed.Select((i, n) => Q(m.Cols[i].Name) + " = @p" + n))
                 + " WHERE " + Q(m.Key.Name) + " = @p" + changed.Count;
-            using (var cmd = Command(c, tx, sql, changed.Select(i => m.Cols[i].F.Get(o)).Concat(new[] { key })))
+            using (var cmd = Command(c, tx, sql, changed.Select(i => m.Cols[i].Access.Get(o)).Concat(new[] { key })))
                 if (cmd.ExecuteNonQuery() == 0)
                     throw new OptimisticVerificationException("The row of " + m.Table + " with key " + key + " no longer exists.");
             return true;
@@ -474,7 +474,7 @@ namespace Telerik.OpenAccess
         private bool PointsTo(object y, object x)
         {
             var key = MapOf(x).KeyOf(x);
-            return model.Rels.Any(r => r.Child.Type == y.GetType() && r.Parent.Type == x.GetType() && Equals(Model.K(r.Fk.F.Get(y)), key));
+            return model.Rels.Any(r => r.Child.Type == y.GetType() && r.Parent.Type == x.GetType() && Equals(Model.NormalKey(r.Fk.Access.Get(y)), key));
         }
 
         // ---- helpers ----
@@ -492,14 +492,14 @@ namespace Telerik.OpenAccess
         private object Find(Map m, object key)
         {
             object o = null;
-            key = Model.K(key);
+            key = Model.NormalKey(key);
             return key != null && ids.TryGetValue(Id(m, key), out o) ? o : null;
         }
 
         private static IList ListOf(object parent, Rel r)
         {
-            var list = (IList)r.F.Get(parent);
-            if (list == null) r.F.Set(parent, list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(r.Child.Type)));
+            var list = (IList)r.Access.Get(parent);
+            if (list == null) r.Access.Set(parent, list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(r.Child.Type)));
             return list;
         }
 
@@ -508,9 +508,9 @@ namespace Telerik.OpenAccess
         {
             foreach (var r in MapOf(o).Refs)
             {
-                var fk = r.Fk.F.Get(o);
+                var fk = r.Fk.Access.Get(o);
                 var p = Find(r.Parent, fk);
-                if (fk == null || p != null) r.F.Set(o, p);
+                if (fk == null || p != null) r.Access.Set(o, p);
             }
         }
 
@@ -524,8 +524,8 @@ namespace Telerik.OpenAccess
 
         private static void Snap(object o, State s)
         {
-            s.Cols = s.M.Cols.Select(c => c.F.Get(o)).ToArray();
-            s.Refs = s.M.Refs.Select(r => r.F.Get(o)).ToArray();
+            s.Cols = s.M.Cols.Select(c => c.Access.Get(o)).ToArray();
+            s.Refs = s.M.Refs.Select(r => r.Access.Get(o)).ToArray();
         }
 
         private static string Q(string name) { return "`" + name + "`"; }

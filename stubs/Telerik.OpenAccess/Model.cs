@@ -14,13 +14,13 @@ using Telerik.OpenAccess.Metadata.Fluent;
 namespace Telerik.OpenAccess
 {
     /// <summary>A backing field with compiled accessors (reflection is slow on Mono for thousands of rows).</summary>
-    internal sealed class Acc
+    internal sealed class FieldAccess
     {
         public readonly Type Type;
         public readonly Func<object, object> Get;
         public readonly Action<object, object> Set;
 
-        public Acc(FieldInfo f)
+        public FieldAccess(FieldInfo f)
         {
             Type = f.FieldType;
             ParameterExpression o = Expression.Parameter(typeof(object)), v = Expression.Parameter(typeof(object));
@@ -33,13 +33,13 @@ namespace Telerik.OpenAccess
     internal sealed class Col
     {
         public string Property, Name;
-        public Acc F;
+        public FieldAccess Access;
     }
 
     /// <summary>One end of an association: Fk is the column of Child that holds Parent's key.</summary>
     internal sealed class Rel
     {
-        public Acc F;
+        public FieldAccess Access;
         public bool IsList;
         public Map Child, Parent;
         public Col Fk;
@@ -54,7 +54,7 @@ namespace Telerik.OpenAccess
         public Col Key;
         public bool AutoInc;
         public readonly List<Rel> Refs = new List<Rel>(), Lists = new List<Rel>(), InLists = new List<Rel>();
-        public object KeyOf(object o) { return Model.K(Key.F.Get(o)); }
+        public object KeyOf(object o) { return Model.NormalKey(Key.Access.Get(o)); }
     }
 
     internal sealed class Model
@@ -76,7 +76,7 @@ namespace Telerik.OpenAccess
                 m.Create = c.Type.GetConstructor(Type.EmptyTypes) != null ? Expression.Lambda<Func<object>>(Expression.New(c.Type)).Compile() : () => Activator.CreateInstance(c.Type, true);
                 foreach (var p in c.Properties)
                 {
-                    var col = new Col { Property = p.Property, Name = p.Column ?? p.Property, F = Field(c.Type, p.Field, p.Property) };
+                    var col = new Col { Property = p.Property, Name = p.Column ?? p.Property, Access = Field(c.Type, p.Field, p.Property) };
                     m.Cols.Add(col);
                     if (p.Key) { m.Key = col; m.AutoInc = p.AutoInc; }
                 }
@@ -88,7 +88,7 @@ namespace Telerik.OpenAccess
                 {
                     Map owner = Maps[c.Type], target;
                     if (!Maps.TryGetValue(a.Target, out target)) throw new InvalidOperationException(a.Target.Name + " is not mapped");
-                    var r = new Rel { F = Field(c.Type, a.Field, a.Property), IsList = a.IsList, Child = a.IsList ? target : owner, Parent = a.IsList ? owner : target };
+                    var r = new Rel { Access = Field(c.Type, a.Field, a.Property), IsList = a.IsList, Child = a.IsList ? target : owner, Parent = a.IsList ? owner : target };
                     // The constraint compares the child's foreign key with the parent's key; the
                     // child is the declaring type (first parameter) for a reference and the element
                     // type (second parameter) for a collection.
@@ -109,25 +109,25 @@ namespace Telerik.OpenAccess
             return (MemberExpression)e;
         }
 
-        private static Acc Field(Type t, string name, string property)
+        private static FieldAccess Field(Type t, string name, string property)
         {
             name = name ?? "_" + char.ToLowerInvariant(property[0]) + property.Substring(1);
             for (var x = t; x != null; x = x.BaseType)
             {
                 var f = x.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (f != null) return new Acc(f);
+                if (f != null) return new FieldAccess(f);
             }
             throw new InvalidOperationException("Field " + name + " not found on " + t.Name);
         }
 
         /// <summary>Normalises a key value so that int, long and boxed nullables compare equal.</summary>
-        public static object K(object v)
+        public static object NormalKey(object v)
         {
             return v == null || v is string ? v : (object)Convert.ToInt64(v, CultureInfo.InvariantCulture);
         }
 
         /// <summary>Converts a column value (or a key) to the type of the field that receives it.</summary>
-        public static object Conv(object v, Type t)
+        public static object ToFieldType(object v, Type t)
         {
             var u = Nullable.GetUnderlyingType(t);
             if (v == null || v is DBNull) return u != null || !t.IsValueType ? null : Activator.CreateInstance(t);
@@ -146,7 +146,7 @@ namespace Telerik.OpenAccess
     /// <summary>Compares objects by reference, whatever their Equals says.</summary>
     internal sealed class RefEq : IEqualityComparer<object>
     {
-        public static readonly RefEq I = new RefEq();
+        public static readonly RefEq Instance = new RefEq();
         public new bool Equals(object a, object b) { return ReferenceEquals(a, b); }
         public int GetHashCode(object o) { return RuntimeHelpers.GetHashCode(o); }
     }
