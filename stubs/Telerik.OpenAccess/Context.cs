@@ -172,7 +172,7 @@ namespace Telerik.OpenAccess
             var key = s != null ? s.Cols[m.Cols.IndexOf(m.Key)] : m.Key.Access.Get(entity);
             Run(c =>
             {
-                using (var cmd = Command(c, null, Select(m) + " WHERE " + Q(m.Key.Name) + " = @p0", new[] { key }))
+                using (var cmd = Command(c, null, Select(m) + " WHERE " + QuoteName(m.Key.Name) + " = @p0", new[] { key }))
                 using (var r = cmd.ExecuteReader())
                     if (r.Read()) Fill(m, entity, r);
             });
@@ -258,7 +258,7 @@ namespace Telerik.OpenAccess
                         {
                             var d = dels.FirstOrDefault(x => !dels.Any(y => !ReferenceEquals(x, y) && PointsTo(y, x))) ?? dels[0];
                             var s = tracked[d];
-                            using (var cmd = Command(c, tx, "DELETE FROM " + Q(s.M.Table) + " WHERE " + Q(s.M.Key.Name) + " = @p0", new[] { s.Cols[s.M.Cols.IndexOf(s.M.Key)] }))
+                            using (var cmd = Command(c, tx, "DELETE FROM " + QuoteName(s.M.Table) + " WHERE " + QuoteName(s.M.Key.Name) + " = @p0", new[] { s.Cols[s.M.Cols.IndexOf(s.M.Key)] }))
                                 cmd.ExecuteNonQuery();
                             removed.Add(d);
                             dels.RemoveAll(x => ReferenceEquals(x, d));
@@ -446,7 +446,7 @@ namespace Telerik.OpenAccess
             var key = m.Key.Access.Get(o);
             bool generate = m.AutoInc || Equals(Model.NormalKey(key), 0L);
             var cols = m.Cols.Where(x => !(generate && x == m.Key)).ToList();
-            var sql = "INSERT INTO " + Q(m.Table) + " (" + Columns(cols) + ") VALUES (" + string.Join(", ", cols.Select((x, i) => "@p" + i)) + ")";
+            var sql = "INSERT INTO " + QuoteName(m.Table) + " (" + Columns(cols) + ") VALUES (" + string.Join(", ", cols.Select((x, i) => "@p" + i)) + ")";
             using (var cmd = Command(c, tx, sql, cols.Select(x => x.Access.Get(o))))
             {
                 cmd.ExecuteNonQuery();
@@ -462,8 +462,8 @@ namespace Telerik.OpenAccess
             var changed = Enumerable.Range(0, m.Cols.Count).Where(i => !Equals(m.Cols[i].Access.Get(o), s.Cols[i])).ToList();
             if (changed.Count == 0) return false;
             var key = s.Cols[m.Cols.IndexOf(m.Key)];
-            var sql = "UPDATE " + Q(m.Table) + " SET " + string.Join(", ", changed.Select((i, n) => Q(m.Cols[i].Name) + " = @p" + n))
-                + " WHERE " + Q(m.Key.Name) + " = @p" + changed.Count;
+            var sql = "UPDATE " + QuoteName(m.Table) + " SET " + string.Join(", ", changed.Select((i, n) => QuoteName(m.Cols[i].Name) + " = @p" + n))
+                + " WHERE " + QuoteName(m.Key.Name) + " = @p" + changed.Count;
             using (var cmd = Command(c, tx, sql, changed.Select(i => m.Cols[i].Access.Get(o)).Concat(new[] { key })))
                 if (cmd.ExecuteNonQuery() == 0)
                     throw new OptimisticVerificationException("The row of " + m.Table + " with key " + key + " no longer exists.");
@@ -528,9 +528,9 @@ namespace Telerik.OpenAccess
             s.Refs = s.M.Refs.Select(r => r.Access.Get(o)).ToArray();
         }
 
-        private static string Q(string name) { return "`" + name + "`"; }
-        private static string Columns(IEnumerable<Col> cols) { return string.Join(", ", cols.Select(c => Q(c.Name))); }
-        private static string Select(Map m) { return "SELECT " + Columns(m.Cols) + " FROM " + Q(m.Table); }
+        private static string QuoteName(string name) { return "`" + name + "`"; }
+        private static string Columns(IEnumerable<Col> cols) { return string.Join(", ", cols.Select(c => QuoteName(c.Name))); }
+        private static string Select(Map m) { return "SELECT " + Columns(m.Cols) + " FROM " + QuoteName(m.Table); }
 
         private MySqlCommand Command(MySqlConnection c, MySqlTransaction tx, string sql, IEnumerable<object> args)
         {
