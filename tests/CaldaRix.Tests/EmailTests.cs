@@ -148,11 +148,19 @@ namespace CaldaRix.Tests
             var autre = Facture(Donnees.Client(email: adresse), Donnees.Unique("f"));
             var facture = Facture(Donnees.Client(), fichier);
             Donnees.Sql("UPDATE vente SET Client = NULL WHERE IdVente = @p0", facture.IdVente);
-            EnvoiFacture(facture, dossier, fen =>
+            try
             {
-                var grille = Ui.Field<RadGridView>(fen, "gvFacture");
-                foreach (var id in new[] { autre.IDFacture, facture.IDFacture }) Choisir(grille, f => (int)f.GetType().GetProperty("ID").GetValue(f) == id);
-            });
+                EnvoiFacture(facture, dossier, fen =>
+                {
+                    var grille = Ui.Field<RadGridView>(fen, "gvFacture");
+                    foreach (var id in new[] { autre.IDFacture, facture.IDFacture }) Choisir(grille, f => (int)f.GetType().GetProperty("ID").GetValue(f) == id);
+                });
+            }
+            finally
+            {
+                // Other tests open the invoice list, whose newest invoice is then this one.
+                Donnees.Sql("UPDATE vente SET Client = @p1 WHERE IdVente = @p0", facture.IdVente, facture.IdClient);
+            }
             Assert.Contains("Veuillez renseigner une adresse de destinataire.", Ui.Messages);
             Assert.DoesNotContain(Directory.GetFiles(Environment.GetEnvironmentVariable("MAILGUN_DIR"), "*.txt"), m => File.ReadAllText(m).Contains("to: " + adresse));
         }
