@@ -20,9 +20,12 @@ namespace CaldaRix.Tests
 
         private static string Adresse() => Donnees.Unique("client") + "@example.test";
 
-        /// <summary>The "name: value" lines of the one message the stand-in kept for this recipient.</summary>
-        private static string[] Message(string to) =>
-            Directory.GetFiles(Environment.GetEnvironmentVariable("MAILGUN_DIR"), "*.txt").Select(File.ReadAllLines).Single(m => m.Contains("to: " + to));
+        /// <summary>The "name: value" lines of each message the stand-in kept.</summary>
+        private static string[][] Messages() =>
+            Directory.GetFiles(Environment.GetEnvironmentVariable("MAILGUN_DIR"), "*.txt").Select(File.ReadAllLines).ToArray();
+
+        /// <summary>The lines of the one message the stand-in kept for this recipient.</summary>
+        private static string[] Message(string to) => Messages().Single(m => m.Contains("to: " + to));
 
         private static void PieceJointe(string[] message, string nom)
         {
@@ -113,12 +116,23 @@ namespace CaldaRix.Tests
             DateEcheance = DateTime.Today.AddDays(30), FileID = fichier, Creation = DateTime.Now, LastUpdate = DateTime.Now
         });
 
+        /// <summary>A new documents folder holding the invoice file of that name.</summary>
+        private static string DossierAvecFichier(string fichier)
+        {
+            string dossier = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Donnees.Unique("documents"))).FullName;
+            File.WriteAllText(Path.Combine(dossier, fichier), "%PDF-1.4 facture");
+            return dossier;
+        }
+
+        private static void ChoisirFacture(FenDocumentEnvoi fen, Facture facture) =>
+            Choisir(Ui.Field<RadGridView>(fen, "gvFacture"), f => (int)f.GetType().GetProperty("ID").GetValue(f) == facture.IDFacture);
+
         /// <summary>FenDocumentEnvoi as the main window opens it, the invoice chosen, then the folder set and Envoyer clicked.</summary>
         private static void EnvoiFacture(Facture facture, string dossier, Action<FenDocumentEnvoi> avantEnvoi = null) => Ui.Run(() =>
         {
             var fen = new FenDocumentEnvoi();
             fen.Show();
-            Choisir(Ui.Field<RadGridView>(fen, "gvFacture"), f => (int)f.GetType().GetProperty("ID").GetValue(f) == facture.IDFacture);
+            ChoisirFacture(fen, facture);
             Ui.Field<RadBrowseEditor>(fen, "repDocument").Value = dossier;
             avantEnvoi?.Invoke(fen);
             Ui.Call(fen, "btnEnvoyer_Click");
@@ -128,8 +142,7 @@ namespace CaldaRix.Tests
         public void EnvoiDeLaFactureDuDossierDesDocuments()
         {
             string adresse = Adresse(), fichier = Donnees.Unique("facture") + ".pdf";
-            string dossier = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Donnees.Unique("documents"))).FullName;
-            File.WriteAllText(Path.Combine(dossier, fichier), "%PDF-1.4 facture");
+            string dossier = DossierAvecFichier(fichier);
             EnvoiFacture(Facture(Donnees.Client(email: adresse), fichier), dossier);
             var message = Message(adresse);
             Assert.Contains("subject: Votre facture", message);
@@ -143,8 +156,7 @@ namespace CaldaRix.Tests
         public void FactureDUneVenteSansClientSansDestinataire()
         {
             string adresse = Adresse(), fichier = Donnees.Unique("facture") + ".pdf";
-            string dossier = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Donnees.Unique("documents"))).FullName;
-            File.WriteAllText(Path.Combine(dossier, fichier), "%PDF-1.4 facture");
+            string dossier = DossierAvecFichier(fichier);
             var autre = Facture(Donnees.Client(email: adresse), Donnees.Unique("f"));
             var facture = Facture(Donnees.Client(), fichier);
             Donnees.Sql("UPDATE vente SET Client = NULL WHERE IdVente = @p0", facture.IdVente);
@@ -152,8 +164,8 @@ namespace CaldaRix.Tests
             {
                 EnvoiFacture(facture, dossier, fen =>
                 {
-                    var grille = Ui.Field<RadGridView>(fen, "gvFacture");
-                    foreach (var id in new[] { autre.IDFacture, facture.IDFacture }) Choisir(grille, f => (int)f.GetType().GetProperty("ID").GetValue(f) == id);
+                    ChoisirFacture(fen, autre);
+                    ChoisirFacture(fen, facture);
                 });
             }
             finally
@@ -162,7 +174,7 @@ namespace CaldaRix.Tests
                 Donnees.Sql("UPDATE vente SET Client = @p1 WHERE IdVente = @p0", facture.IdVente, facture.IdClient);
             }
             Assert.Contains("Veuillez renseigner une adresse de destinataire.", Ui.Messages);
-            Assert.DoesNotContain(Directory.GetFiles(Environment.GetEnvironmentVariable("MAILGUN_DIR"), "*.txt"), m => File.ReadAllText(m).Contains("to: " + adresse));
+            Assert.DoesNotContain(Messages(), m => m.Contains("to: " + adresse));
         }
 
         [Theory]
