@@ -226,10 +226,10 @@ namespace CaldaRix.Outils
                 }
 
                 _RestResponse = _RestClient.Execute(_RestRequest);
-                // Completed only means a response was received. An HTTP error status from the
-                // service still counts as success here.
+                // Completed only means a response was received; an HTTP error status from the
+                // service is a failure too, and its description becomes the last error.
                 _SendStatus = _RestResponse.ResponseStatus;
-                _LastError = _RestResponse.ErrorMessage;
+                _LastError = _RestResponse.ErrorMessage ?? _RestResponse.StatusDescription;
             }
             catch (Exception ex)
             {
@@ -237,7 +237,7 @@ namespace CaldaRix.Outils
                 _SendStatus = ResponseStatus.Aborted;
             }
 
-            return _SendStatus == ResponseStatus.Completed;
+            return _SendStatus == ResponseStatus.Completed && _RestResponse.IsSuccessful;
         }
 
         /// <summary>
@@ -258,7 +258,7 @@ namespace CaldaRix.Outils
 
                 _RestResponse = _RestClient.Execute(_RestRequest);
                 _SendStatus = _RestResponse.ResponseStatus;
-                _LastError = _RestResponse.ErrorMessage;
+                _LastError = _RestResponse.ErrorMessage ?? _RestResponse.StatusDescription;
             }
             catch (Exception ex)
             {
@@ -266,7 +266,7 @@ namespace CaldaRix.Outils
                 _SendStatus = ResponseStatus.Aborted;
             }
 
-            return _SendStatus == ResponseStatus.Completed;
+            return _SendStatus == ResponseStatus.Completed && _RestResponse.IsSuccessful;
         }
 
 

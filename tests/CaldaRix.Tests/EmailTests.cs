@@ -109,6 +109,17 @@ namespace CaldaRix.Tests
             Assert.Equal(new[] { "L'adresse e-mail du client n'est pas remplie." }, Ui.Messages);
         }
 
+        [Fact]
+        public void CommandePreteRefuseeParLeServiceSignaleeEnErreur()
+        {
+            // The stand-in answers 404 Not Found outside /v3/{domain}/messages.
+            Properties.Settings.Default["MailgunUrl"] = Environment.GetEnvironmentVariable("MAILGUN_URL") + "/inconnu";
+            try { CommandePrete(Vente(Donnees.Client(email: Adresse()))); }
+            finally { Properties.Settings.Default["MailgunUrl"] = Environment.GetEnvironmentVariable("MAILGUN_URL"); }
+            Assert.Equal("Erreur lors de l'envoi du bon de commande par e-amil: Not Found", Ui.Messages.Last());
+            Assert.DoesNotContain("La notification a été envoyée.", Ui.Messages);
+        }
+
         /// <summary>An invoice of a sale to the client, whose file is named fichier.</summary>
         private static Facture Facture(ClientValtaRex client, string fichier) => Donnees.Save(new Facture
         {
